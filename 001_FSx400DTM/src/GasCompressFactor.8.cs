@@ -1,0 +1,173 @@
+namespace FSx400DTM
+{
+    using DRAVEVIO.DTM500.Library;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Resources;
+    using System.Windows.Forms;
+
+    public partial class GasCompressFactor : UserControl, IView
+    {
+    
+        /// <summary>
+        /// Configures temperature fields 0 to 2, then adds groups and resumes layout last.
+        /// </summary>
+        private void InitializeComponentPart11()
+        {
+            this.dtgLabelTextUnit32.Location = new Point(0x167, 0x1c);
+            this.dtgLabelTextUnit32.MaxLength = 0x7fff;
+            this.dtgLabelTextUnit32.MaxLimt = "";
+            this.dtgLabelTextUnit32.MinLimt = "";
+            this.dtgLabelTextUnit32.Multiline = false;
+            this.dtgLabelTextUnit32.Name = "dtgLabelTextUnit32";
+            this.dtgLabelTextUnit32.ObjectNameDispVal = "";
+            this.dtgLabelTextUnit32.ObjectNameText = "MVMeasurement_CFTempArrayObj_value_2";
+            this.dtgLabelTextUnit32.ObjectNameUnit = "Unit";
+            this.dtgLabelTextUnit32.PasswordChar = '\0';
+            this.dtgLabelTextUnit32.ReadOnly = false;
+            this.dtgLabelTextUnit32.RegisterStatusText = false;
+            this.dtgLabelTextUnit32.RegisterStatusUnit = false;
+            this.dtgLabelTextUnit32.ScrollBars = ScrollBars.None;
+            this.dtgLabelTextUnit32.SetIcon = ParameterIcon.WR_R;
+            this.dtgLabelTextUnit32.SetPrecision = 5;
+            this.dtgLabelTextUnit32.ShowIcon = true;
+            this.dtgLabelTextUnit32.Size = new Size(0x6c, 20);
+            this.dtgLabelTextUnit32.SuppressResize = true;
+            this.dtgLabelTextUnit32.TabIndex = 3;
+            this.dtgLabelTextUnit32.Tag = "";
+            this.dtgLabelTextUnit32.TextAlign = HorizontalAlignment.Right;
+            this.dtgLabelTextUnit32.TextWidth = 0x3b;
+            this.dtgLabelTextUnit32.ToolTipIcon = null;
+            this.dtgLabelTextUnit32.ToolTipText = "";
+            this.dtgLabelTextUnit32.UnitTextId = "";
+            this.dtgLabelTextUnit32.UseSystemPasswordChar = false;
+            this.dtgLabelTextUnit32.VisibleLabel = true;
+            this.dtgLabelTextUnit32.VisibleUnit = false;
+            this.dtgLabelTextUnit32.WidthLabel = 20;
+            this.dtgLabelTextUnit32.WidthUnit = 9;
+            this.dtgLabelTextUnit32.WordWrap = true;
+            this.dtgLabelTextUnit33.AcceptsReturn = false;
+            this.dtgLabelTextUnit33.AlignmentLabel = ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit33.AlignmentUnit = ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit33.AutoCompleteMode = AutoCompleteMode.None;
+            this.dtgLabelTextUnit33.AutoCompleteSource = AutoCompleteSource.None;
+            this.dtgLabelTextUnit33.AutoSize = true;
+            this.dtgLabelTextUnit33.BackColorControl = SystemColors.Window;
+            this.dtgLabelTextUnit33.BorderStyle = BorderStyle.Fixed3D;
+            this.dtgLabelTextUnit33.CaptionLabel = "DTM_T2";
+            this.dtgLabelTextUnit33.CaptionUnit = null;
+            this.dtgLabelTextUnit33.CharacterCasing = CharacterCasing.Normal;
+            this.dtgLabelTextUnit33.CycleTimeText = 0;
+            this.dtgLabelTextUnit33.CycleTimeUnit = 0;
+            this.dtgLabelTextUnit33.Enabled = false;
+            this.dtgLabelTextUnit33.HideSelection = true;
+            this.dtgLabelTextUnit33.LabelTextId = "DTM_T2";
+            this.dtgLabelTextUnit33.LeftLabel = 0;
+            this.dtgLabelTextUnit33.LeftText = 50;
+            this.dtgLabelTextUnit33.LeftUnit = 0x73;
+            this.dtgLabelTextUnit33.Lines = new string[0];
+            this.dtgLabelTextUnit33.Location = new Point(0xf8, 0x1c);
+            this.dtgLabelTextUnit33.MaxLength = 0x7fff;
+            this.dtgLabelTextUnit33.MaxLimt = "";
+            this.dtgLabelTextUnit33.MinLimt = "";
+            this.dtgLabelTextUnit33.Multiline = false;
+            this.dtgLabelTextUnit33.Name = "dtgLabelTextUnit33";
+            this.dtgLabelTextUnit33.ObjectNameDispVal = "";
+            this.dtgLabelTextUnit33.ObjectNameText = "MVMeasurement_CFTempArrayObj_value_1";
+            this.dtgLabelTextUnit33.ObjectNameUnit = "Unit";
+            this.dtgLabelTextUnit33.PasswordChar = '\0';
+            this.dtgLabelTextUnit33.ReadOnly = false;
+            this.dtgLabelTextUnit33.RegisterStatusText = false;
+            this.dtgLabelTextUnit33.RegisterStatusUnit = false;
+            this.dtgLabelTextUnit33.ScrollBars = ScrollBars.None;
+            this.dtgLabelTextUnit33.SetIcon = ParameterIcon.WR_R;
+            this.dtgLabelTextUnit33.SetPrecision = 5;
+            this.dtgLabelTextUnit33.ShowIcon = true;
+            this.dtgLabelTextUnit33.Size = new Size(0x6c, 20);
+            this.dtgLabelTextUnit33.SuppressResize = true;
+            this.dtgLabelTextUnit33.TabIndex = 2;
+            this.dtgLabelTextUnit33.Tag = "";
+            this.dtgLabelTextUnit33.TextAlign = HorizontalAlignment.Right;
+            this.dtgLabelTextUnit33.TextWidth = 0x3b;
+            this.dtgLabelTextUnit33.ToolTipIcon = null;
+            this.dtgLabelTextUnit33.ToolTipText = "";
+            this.dtgLabelTextUnit33.UnitTextId = "";
+            this.dtgLabelTextUnit33.UseSystemPasswordChar = false;
+            this.dtgLabelTextUnit33.VisibleLabel = true;
+            this.dtgLabelTextUnit33.VisibleUnit = false;
+            this.dtgLabelTextUnit33.WidthLabel = 20;
+            this.dtgLabelTextUnit33.WidthUnit = 9;
+            this.dtgLabelTextUnit33.WordWrap = true;
+            this.dtgLabelTextUnit34.AcceptsReturn = false;
+            this.dtgLabelTextUnit34.AlignmentLabel = ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit34.AlignmentUnit = ContentAlignment.MiddleLeft;
+            this.dtgLabelTextUnit34.AutoCompleteMode = AutoCompleteMode.None;
+            this.dtgLabelTextUnit34.AutoCompleteSource = AutoCompleteSource.None;
+            this.dtgLabelTextUnit34.AutoSize = true;
+            this.dtgLabelTextUnit34.BackColorControl = SystemColors.Window;
+            this.dtgLabelTextUnit34.BorderStyle = BorderStyle.Fixed3D;
+            this.dtgLabelTextUnit34.CaptionLabel = "DTM_T1";
+            this.dtgLabelTextUnit34.CaptionUnit = null;
+            this.dtgLabelTextUnit34.CharacterCasing = CharacterCasing.Normal;
+            this.dtgLabelTextUnit34.CycleTimeText = 0;
+            this.dtgLabelTextUnit34.CycleTimeUnit = 0;
+            this.dtgLabelTextUnit34.Enabled = false;
+            this.dtgLabelTextUnit34.HideSelection = true;
+            this.dtgLabelTextUnit34.LabelTextId = "DTM_T1";
+            this.dtgLabelTextUnit34.LeftLabel = 0;
+            this.dtgLabelTextUnit34.LeftText = 50;
+            this.dtgLabelTextUnit34.LeftUnit = 0x73;
+            this.dtgLabelTextUnit34.Lines = new string[0];
+            this.dtgLabelTextUnit34.Location = new Point(0x87, 0x1c);
+            this.dtgLabelTextUnit34.MaxLength = 0x7fff;
+            this.dtgLabelTextUnit34.MaxLimt = "";
+            this.dtgLabelTextUnit34.MinLimt = "";
+            this.dtgLabelTextUnit34.Multiline = false;
+            this.dtgLabelTextUnit34.Name = "dtgLabelTextUnit34";
+            this.dtgLabelTextUnit34.ObjectNameDispVal = "";
+            this.dtgLabelTextUnit34.ObjectNameText = "MVMeasurement_CFTempArrayObj_value_0";
+            this.dtgLabelTextUnit34.ObjectNameUnit = "";
+            this.dtgLabelTextUnit34.PasswordChar = '\0';
+            this.dtgLabelTextUnit34.ReadOnly = false;
+            this.dtgLabelTextUnit34.RegisterStatusText = false;
+            this.dtgLabelTextUnit34.RegisterStatusUnit = false;
+            this.dtgLabelTextUnit34.ScrollBars = ScrollBars.None;
+            this.dtgLabelTextUnit34.SetIcon = ParameterIcon.WR_R;
+            this.dtgLabelTextUnit34.SetPrecision = 5;
+            this.dtgLabelTextUnit34.ShowIcon = true;
+            this.dtgLabelTextUnit34.Size = new Size(0x6c, 20);
+            this.dtgLabelTextUnit34.SuppressResize = true;
+            this.dtgLabelTextUnit34.TabIndex = 1;
+            this.dtgLabelTextUnit34.Tag = "";
+            this.dtgLabelTextUnit34.TextAlign = HorizontalAlignment.Right;
+            this.dtgLabelTextUnit34.TextWidth = 0x3b;
+            this.dtgLabelTextUnit34.ToolTipIcon = null;
+            this.dtgLabelTextUnit34.ToolTipText = "";
+            this.dtgLabelTextUnit34.UnitTextId = "";
+            this.dtgLabelTextUnit34.UseSystemPasswordChar = false;
+            this.dtgLabelTextUnit34.VisibleLabel = true;
+            this.dtgLabelTextUnit34.VisibleUnit = false;
+            this.dtgLabelTextUnit34.WidthLabel = 20;
+            this.dtgLabelTextUnit34.WidthUnit = 9;
+            this.dtgLabelTextUnit34.WordWrap = true;
+            this.AutoScaleDimensions = new SizeF(6f, 13f);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.AutoScroll = true;
+            this.Controls.Add(this.grp3cross3);
+            this.Controls.Add(this.gbCompressFactors);
+            this.Controls.Add(this.grp4cross3);
+            this.Name = "GasCompressFactor";
+            this.Size = new Size(0x512, 0x304);
+            this.Tag = "GasCompressFactor";
+            this.gbCompressFactors.ResumeLayout(false);
+            this.gbCompressFactors.PerformLayout();
+            this.grp4cross3.ResumeLayout(false);
+            this.grp4cross3.PerformLayout();
+            this.grp3cross3.ResumeLayout(false);
+            this.grp3cross3.PerformLayout();
+            this.ResumeLayout(false);
+        }
+
+     
+    }
+}
