@@ -1,5 +1,5 @@
 using System;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 
 namespace FSx400SAV
 {
@@ -555,7 +555,7 @@ namespace FSx400SAV
         /// <summary>
         /// Holds the DiagnosisConfig File Name
         /// </summary>
-        public static string XMLFILENAME = "ABB DTM FSx400 Diagnosis Config.xml";
+        public static string XMLFILENAME = "DRAVEVIO DTM FSx400 Diagnosis Config.xml";
 
         /// <summary>
         /// Define the SequenceName for Seq Mgr

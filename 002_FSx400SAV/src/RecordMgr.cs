@@ -292,7 +292,7 @@ namespace FSx400SAV
                                 + _strCommand + command + "\n"
                                 + _strCommunicationErr + "," + _strResponseMessage;
 
-                    switch (respCode & 0x40)
+                    switch (respCode & 0x7F)
                     {
                         case 0x00:
                             finalMessage += _strErrorNotIdentified;

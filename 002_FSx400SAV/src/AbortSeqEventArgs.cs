@@ -1,0 +1,11 @@
+using System;
+
+namespace FSx400SAV
+{
+    /// <summary>
+    /// Event arguments raised when a running sequence is aborted
+    /// </summary>
+    public class AbortSeqEventArgs : EventArgs
+    {
+    }
+}

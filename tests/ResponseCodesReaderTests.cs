@@ -1,0 +1,13 @@
+using Xunit;
+
+namespace FSx400.Tests
+{
+    public class ResponseCodesReaderTests
+    {
+        [Fact]
+        public void Placeholder()
+        {
+            Assert.True(true);
+        }
+    }
+}
