@@ -6,7 +6,7 @@ using Telerik.WinControls.UI;
 using System.ComponentModel;
 using System.Globalization;
 using System.Runtime.InteropServices;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 using Microsoft.Win32;
 using FSx400SAV;
 
@@ -977,7 +977,7 @@ namespace FSx400DTM
         System.Drawing.Icon IResource.GetIconFromResource(string resourceId)
         {
             // Null before Init has set the always view, and after Cleanup.
-            return (_objAlwaysView == null) ? null : (_objAlwaysView.LoadResIcon(resourceId));
+            return (_objAlwaysView == null) ? null : ((System.Drawing.Icon)_objAlwaysView.LoadResIcon(resourceId));
         }
 
         /// <summary>
@@ -988,7 +988,7 @@ namespace FSx400DTM
         System.Drawing.Image IResource.GetImageFromResource(string resourceId)
         {
             // Null before Init has set the always view, and after Cleanup.
-            return (_objAlwaysView == null) ? null : (_objAlwaysView.LoadResImage(resourceId));
+            return (_objAlwaysView == null) ? null : ((System.Drawing.Image)_objAlwaysView.LoadResImage(resourceId));
         }
 
         /// <summary>
@@ -1171,7 +1171,7 @@ namespace FSx400DTM
             {
                 _objDlg.DTGErrorMsg(Name, SeverityLevel.FATAL, "Updating AppletItems in ActiveX - FDTInvokeIdHdl FAILED");
             }
-            errCode = _objAppManager.fncPutStringValue(_intFDTActiveXViewNameHdl, "ABB.DTM500.Library.DTGAbout");
+            errCode = _objAppManager.fncPutStringValue(_intFDTActiveXViewNameHdl, "DRAVEVIO.DTM500.Library.DTGAbout");
             if (errCode != DR_MNG.SUCCESS)
             {
                 _objDlg.DTGErrorMsg(Name, SeverityLevel.FATAL, "Updating AppletItems in ActiveX - FDTActiveXViewNameHdl FAILED");

@@ -1,0 +1,153 @@
+// Stand-in for the FDT frame application: builds the DTM object, opens a DTM view in a window
+// through IDtmActiveXControl.Init, releases it through PrepareToRelease when the window closes,
+// and does the frame's other parts that the views ask for (the About view, closing a view, and
+// the registration that regasm would do).
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using DRAVEVIO.DTM500.Library;
+using Jigfdt.Fdt100;
+using Microsoft.Win32;
+
+namespace FdtFrame
+{
+    /// <summary>One view opened by the frame.</summary>
+    public sealed class FrameHost
+    {
+        #region Fields
+
+        /// <summary>The always view the DTM's configuration names.</summary>
+        public const string AlwaysViewTypeName = "FSx400SAV.AlwaysView, FSx400SAV";
+
+        /// <summary>The function call with which the frame opens a view.</summary>
+        public const string FunctionCall = "IFdtActiveX::OpenActiveXControlRequest";
+
+        private const string DtmAssemblyName = "FSx400DTM";
+        private static int _nextInvokeId;
+        private readonly List<Form> _openedViews = new List<Form>();
+        private bool _released;
+
+        #endregion
+
+        #region Properties
+
+        /// <summary>The DTM object.</summary>
+        public DtmObject Dtm { get; private set; }
+
+        /// <summary>The window the view lives in.</summary>
+        public Form Window { get; private set; }
+
+        /// <summary>The view.</summary>
+        public Control View { get; private set; }
+
+        /// <summary>The invoke id of the view.</summary>
+        public string InvokeId { get; private set; }
+
+        /// <summary>What Init returned.</summary>
+        public bool Initialized { get; private set; }
+
+        /// <summary>The further windows the views asked the frame to open (About).</summary>
+        public IList<Form> OpenedViews { get { return _openedViews; } }
+
+        #endregion
+
+        #region Opening
+
+        /// <summary>The type name of a view: the FunctionalBlock view lives in its own namespace.</summary>
+        public static string TypeNameOf(string viewName)
+        {
+            return viewName == "FunctionalBlock" ? "FSx400DTM.Src.FunctionalBlocks.FunctionalBlock" : "FSx400DTM." + viewName;
+        }
+
+        /// <summary>Builds the DTM over the device stand-in, opens the view in a window and starts it through Init.</summary>
+        public static FrameHost Open(string viewName, bool online)
+        {
+            FrameHost host = new FrameHost();
+            host.Dtm = new DtmObject(AlwaysViewTypeName, new Device(Device.DefaultTableFile), online);
+            Type viewType = Assembly.Load(DtmAssemblyName).GetType(TypeNameOf(viewName), true);
+            host.View = (Control)Activator.CreateInstance(viewType);
+            host.Window = new Form { Text = viewName + " - FDT frame", ClientSize = host.View.Size };
+            host.View.Dock = DockStyle.Fill;
+            host.Window.Controls.Add(host.View);
+            host.Window.FormClosing += host.WindowClosing;
+            host.Dtm.Manager.CloseRequested += host.CloseRequested;
+            host.Dtm.Manager.ItemChanged += host.ItemChanged;
+            host.Window.Show();
+            host.InvokeId = "invoke-" + (++_nextInvokeId);
+            host.Initialized = ((IDtmActiveXControl)host.View).Init(host.InvokeId, FunctionCall, host.Dtm);
+            return host;
+        }
+
+        #endregion
+
+        #region Frame requests
+
+        /// <summary>Closes the window when the view asks to be closed.</summary>
+        private void CloseRequested(string invokeId)
+        {
+            if (invokeId == InvokeId && !Window.IsDisposed)
+                Window.BeginInvoke(new MethodInvoker(Window.Close));
+        }
+
+        /// <summary>Opens the view a view asks for through the frame's private items (About).</summary>
+        private void ItemChanged(string itemName, object value)
+        {
+            if (itemName != "&&private_FDT&&FDT_Operation" || !FunctionCall.Equals(value))
+                return;
+            string viewName = Convert.ToString(Dtm.Manager.GetValue("&&private_FDT&&ActiveX_Viewname"));
+            Dtm.Manager.SetValue("&&private_FDT&&FDT_Operation", string.Empty);
+            if (!viewName.EndsWith(".DTGAbout", StringComparison.Ordinal))
+                return;
+            DTGAbout about = new DTGAbout();
+            Form aboutWindow = new Form { Text = "About", ClientSize = about.Size };
+            about.Dock = DockStyle.Fill;
+            aboutWindow.Controls.Add(about);
+            _openedViews.Add(aboutWindow);
+            aboutWindow.Show();
+        }
+
+        /// <summary>Asks the view to release itself before the window closes.</summary>
+        private void WindowClosing(object sender, FormClosingEventArgs e)
+        {
+            if (_released)
+                return;
+            e.Cancel = !((IDtmActiveXControl)View).PrepareToRelease();
+            _released = !e.Cancel;
+        }
+
+        #endregion
+
+        #region Registration
+
+        /// <summary>
+        /// Does what regasm does for each view of the DTM: makes (or removes) the CLSID key and calls
+        /// the view's [ComRegisterFunction] (or [ComUnregisterFunction]).
+        /// </summary>
+        public static void Register(bool unregister)
+        {
+            foreach (Type type in Assembly.Load(DtmAssemblyName).GetTypes())
+            {
+                if (!typeof(IDtmActiveXControl).IsAssignableFrom(type) || type.IsAbstract)
+                    continue;
+                Type attribute = unregister ? typeof(ComUnregisterFunctionAttribute) : typeof(ComRegisterFunctionAttribute);
+                string clsid = @"CLSID\" + type.GUID.ToString("B");
+                if (!unregister)
+                {
+                    using (RegistryKey key = Registry.ClassesRoot.CreateSubKey(clsid))
+                    {
+                        key.SetValue(string.Empty, type.FullName);
+                    }
+                }
+                foreach (MethodInfo method in type.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+                    if (method.IsDefined(attribute, false))
+                        method.Invoke(null, new object[] { type });
+                if (unregister && Registry.ClassesRoot.OpenSubKey(clsid) != null)
+                    Registry.ClassesRoot.DeleteSubKeyTree(clsid);
+            }
+        }
+
+        #endregion
+    }
+}
