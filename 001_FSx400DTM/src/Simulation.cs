@@ -861,6 +861,7 @@ namespace FSx400DTM
 
                 // The embedded SimulationView is registered as a view of its own with the applet
                 // item manager.
+                ctrSimulationView1.AlwaysView = _objAlwaysView;
                 _objAppletItemManager.fncRegisterView(ctrSimulationView1);
                 if (clsFDTOperationErrCode != DR_MNG.SUCCESS)
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.SEVERITY_ERROR, " Error starting Sequence Simulation_Upload" + clsFDTOperationErrCode);

@@ -82,7 +82,7 @@ namespace DRAVEVIO.DTM500.Library
 
         #region Items
 
-        /// <summary>Finds or makes the item of a name; a new item takes the device's value.</summary>
+        /// <summary>Finds or makes the item of a name; a device parameter takes the device's type and value.</summary>
         internal AppletItem Ensure(string name, DataTypeId type, DTGSVItemType itemType)
         {
             AppletItem item;
@@ -92,7 +92,7 @@ namespace DRAVEVIO.DTM500.Library
                     item.ItemType = itemType;
                 return item;
             }
-            item = new AppletItem { Handle = _items.Count + 1, Name = name, DataType = type, ItemType = itemType };
+            item = new AppletItem { Handle = _items.Count + 1, Name = name, DataType = Device.Knows(name) ? Device.TypeOf(name) : type, ItemType = itemType };
             item.Value = Device.Knows(name) ? Device.Read(name) : DefaultOf(type);
             _items.Add(item);
             _itemsByName.Add(name, item);
@@ -438,12 +438,18 @@ namespace DRAVEVIO.DTM500.Library
             }
         }
 
-        /// <summary>Copies the device's values into the instance data.</summary>
+        /// <summary>Copies the device's values into the instance data; each item read is notified, changed or not.</summary>
         internal void Upload()
         {
             foreach (AppletItem item in _items.ToArray())
-                if (Device.Knows(item.Name))
-                    Put(item, Device.Read(item.Name), (int)TSViewEventReason.EVENT_UPLOAD);
+            {
+                if (!Device.Knows(item.Name))
+                    continue;
+                object converted;
+                if (TryConvert(Device.Read(item.Name), item.DataType, out converted))
+                    item.Value = converted;
+                Notify(item, (int)TSViewEventReason.EVENT_UPLOAD);
+            }
         }
 
         /// <summary>Copies the changed instance values to the device.</summary>

@@ -167,13 +167,13 @@ namespace DRAVEVIO.DTM500.Library
     public static class DTGHelper
     {
         /// <summary>The text of a value in an enumeration string "value:text;value:text"; empty when it is not listed.</summary>
-        public static string FncStringValFromEnmString(ref string enumString, uint value)
+        public static string FncStringValFromEnmString(ref string enumString, long value)
         {
             foreach (string entry in (enumString ?? string.Empty).Split(';'))
             {
                 int colon = entry.IndexOf(':');
-                uint entryValue;
-                if (colon > 0 && uint.TryParse(entry.Substring(0, colon), NumberStyles.None, CultureInfo.InvariantCulture, out entryValue) && entryValue == value)
+                long entryValue;
+                if (colon > 0 && long.TryParse(entry.Substring(0, colon), NumberStyles.None, CultureInfo.InvariantCulture, out entryValue) && entryValue == value)
                     return entry.Substring(colon + 1);
             }
             return string.Empty;

@@ -104,13 +104,19 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Writes a trace message.</summary>
         public void DTGTraceMessage(string component, Severity severity, string message)
         {
-            Console.WriteLine("[" + severity + "] " + component + ": " + message);
+            Write(component, severity, message);
         }
 
         /// <summary>Writes a debug message.</summary>
         public void DTGDebugMessage(string component, Severity severity, string message)
         {
-            Console.WriteLine("[" + severity + "] " + component + ": " + message);
+            Write(component, severity, message);
+        }
+
+        private static void Write(string component, Severity severity, string message)
+        {
+            string level = severity == Severity.ERROR ? "ERROR" : severity == Severity.Warning ? "WARNING" : "DEBUG";
+            Console.WriteLine("[" + level + "] " + component + ": " + message);
         }
     }
 
