@@ -141,8 +141,20 @@ namespace FdtFrame
                     }
                 }
                 foreach (MethodInfo method in type.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
-                    if (method.IsDefined(attribute, false))
+                {
+                    if (!method.IsDefined(attribute, false))
+                        continue;
+                    try
+                    {
                         method.Invoke(null, new object[] { type });
+                    }
+                    catch (TargetInvocationException ex) when (ex.InnerException is NotImplementedException)
+                    {
+                        // Mono has no type libraries (Marshal.GetTypeLibGuidForAssembly): the keys
+                        // written before that call stay, the rest is left out.
+                        Console.WriteLine(type.FullName + ": " + ex.InnerException.Message);
+                    }
+                }
                 if (unregister && Registry.ClassesRoot.OpenSubKey(clsid) != null)
                     Registry.ClassesRoot.DeleteSubKeyTree(clsid);
             }

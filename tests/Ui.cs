@@ -1,0 +1,43 @@
+using System.Linq;
+using System.Windows.Forms;
+
+namespace FSx400.Tests
+{
+    /// <summary>
+    /// What a person does with a view in a test: find a control, click a button, let the window's messages run.
+    /// </summary>
+    internal static class Ui
+    {
+        /// <summary>The control of a name under a root.</summary>
+        internal static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Clicks the visible button with that text under a root.</summary>
+        internal static void Click(Control root, string text)
+        {
+            Button button = Buttons(root).Single(b => b.Text == text && b.Visible);
+            button.PerformClick();
+            Pump();
+        }
+
+        /// <summary>Runs the messages waiting for the windows (BeginInvoke, closing).</summary>
+        internal static void Pump()
+        {
+            for (int i = 0; i < 5; i++)
+                Application.DoEvents();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Button> Buttons(Control root)
+        {
+            foreach (Control child in root.Controls)
+            {
+                if (child is Button)
+                    yield return (Button)child;
+                foreach (Button inner in Buttons(child))
+                    yield return inner;
+            }
+        }
+    }
+}
