@@ -289,7 +289,13 @@ namespace DRAVEVIO.DTM500.Library
         public int ItemHeight
         {
             get { return _combo.ItemHeight; }
-            set { _combo.ItemHeight = value; }
+            set
+            {
+                // As in .NET, the height matters only to owner-drawn lists; Mono draws no texts
+                // in a normal list whose height was set.
+                if (_combo.DrawMode != DrawMode.Normal)
+                    _combo.ItemHeight = value;
+            }
         }
 
         /// <summary>Most entries the drop-down list shows.</summary>
