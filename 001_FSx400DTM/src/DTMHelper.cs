@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
 using FSx400SAV;
 
@@ -101,6 +102,218 @@ namespace FSx400DTM
                 dlg.DTGErrorMsg(alwaysView.LoadResString("DTM_ERROR"), SeverityLevel.ERROR, alwaysView.LoadResString(messageId ?? "DTM_FATAL_ERROR"));
             if (svItems != null)
                 svItems.CloseActivex(invokeId);
+        }
+
+        #endregion
+
+        #region FunctionalBlock
+
+        /// <summary>
+        /// Sets the header bar up as the parameter views show it: all three strips, the tool bar
+        /// menu item checked, and the buttons that switch the data source.
+        /// </summary>
+        /// <param name="headerBar">Header bar of the view</param>
+        internal static void ParameterizeInitialize(DTGHeaderBar headerBar)
+        {
+            headerBar.ToolBarToolStripMenuItem.Checked = true;
+            headerBar.VisibleButtonDataBase = true;
+            headerBar.VisibleButtonDevice = true;
+            ShowHeaderBarParameterize(headerBar);
+        }
+
+        /// <summary>
+        /// Shows or hides the navigation as its menu item is checked; the button follows.
+        /// </summary>
+        /// <param name="headerBar">Header bar of the view</param>
+        /// <param name="splitContainer">Split container whose first panel is the navigation</param>
+        internal static void NavigationToolStripMenuItem(DTGHeaderBar headerBar, SplitContainer splitContainer)
+        {
+            bool show = headerBar.NavigationToolStripMenuItem.Checked;
+            headerBar.CheckNavigationButton = show;
+            splitContainer.Panel1Collapsed = !show;
+        }
+
+        /// <summary>
+        /// Shows or hides the identification as its menu item is checked; the button follows.
+        /// </summary>
+        /// <param name="headerBar">Header bar of the view</param>
+        internal static void IdentficationToolStripMenuItem(DTGHeaderBar headerBar)
+        {
+            headerBar.CheckIdentificationButton = headerBar.IdentficationToolStripMenuItem.Checked;
+            ShowHeaderBarParameterize(headerBar);
+        }
+
+        /// <summary>
+        /// Shows the strips of the header bar that the tool bar and identification menu items ask for.
+        /// </summary>
+        /// <param name="headerBar">Header bar of the view</param>
+        internal static void ShowHeaderBarParameterize(DTGHeaderBar headerBar)
+        {
+            bool tool = headerBar.ToolBarToolStripMenuItem.CheckState == CheckState.Checked;
+            bool ident = headerBar.IdentficationToolStripMenuItem.CheckState == CheckState.Checked;
+            if (tool && ident)
+                headerBar.ShowMenuAndIdent = false;
+            else if (tool)
+                headerBar.ShowMenuAndTool = true;
+            else if (!ident)
+                headerBar.ShowOnlyMenuBar = true;
+            else
+                headerBar.ShowMenuAndIdent = true;
+        }
+
+        /// <summary>
+        /// Launched from the frame's MDI window, the view drops its status bar, menu, help and print.
+        /// </summary>
+        /// <param name="headerBar">Header bar of the view</param>
+        /// <param name="statusBar">Status bar of the view</param>
+        internal static void IsLaunchedFromMdi(DTGHeaderBar headerBar, DTGStatusBar statusBar)
+        {
+            statusBar.Visible = false;
+            headerBar.EnableIdentificationButton = false;
+            headerBar.ShowOnlyToolBar = true;
+            headerBar.CheckNavigationButton = true;
+            headerBar.CheckIdentificationButton = false;
+            headerBar.NavigationToolStripMenuItem.Checked = false;
+            headerBar.HeaderBarMenuStrip.Items.Clear();
+            headerBar.HeaderBarToolStripSeparator4.Visible = false;
+            headerBar.HeaderBarToolStripHelpButton.Visible = false;
+            headerBar.HeaderBarToolStripPrintButton.Visible = false;
+        }
+
+        /// <summary>
+        /// Enables the buttons that talk to the device only while it is connected.
+        /// </summary>
+        /// <param name="connected">True while connected</param>
+        /// <param name="headerBar">Header bar of the view</param>
+        internal static void EnableDisableHeaderButton(bool connected, DTGHeaderBar headerBar)
+        {
+            headerBar.EnableFromDeviceButton = connected;
+            headerBar.EnableToDeviceButton = connected;
+            headerBar.EnableButtonDevice = connected;
+        }
+
+        /// <summary>
+        /// Checks the button of the current data source.
+        /// </summary>
+        /// <param name="isDevice">True when the device is the data source</param>
+        /// <param name="headerBarOut">The header bar, given back</param>
+        /// <param name="headerBar">Header bar of the view</param>
+        internal static void SetDatasourceButton(bool isDevice, out DTGHeaderBar headerBarOut, DTGHeaderBar headerBar)
+        {
+            headerBar.CheckDevice = isDevice;
+            headerBar.CheckDataBase = !isDevice;
+            headerBarOut = headerBar;
+        }
+
+        /// <summary>
+        /// Makes the database the data source: the instance data set becomes what the view shows.
+        /// </summary>
+        /// <param name="svItems">Items of the view</param>
+        /// <param name="dlg">Dialog service</param>
+        /// <param name="headerBar">Header bar of the view</param>
+        /// <param name="alwaysView">Always view for the texts</param>
+        /// <param name="dataSet">Current data source of the view</param>
+        /// <param name="invokeId">Invoke id of the view</param>
+        internal static void OnDBClicked(DTGSVItems svItems, IDlg dlg, DTGHeaderBar headerBar, IAlwaysView alwaysView, ref double dataSet, string invokeId)
+        {
+            if (Math.Abs(dataSet - (int)DataSource.Database) < double.Epsilon)
+                return;
+            SwitchDataSource(svItems, dlg, headerBar, alwaysView, ref dataSet, DataSource.Database);
+        }
+
+        /// <summary>
+        /// Makes the device the data source: its parameters are read first, and nothing changes when
+        /// that fails (e.g. not connected).
+        /// </summary>
+        /// <param name="svItems">Items of the view</param>
+        /// <param name="dlg">Dialog service</param>
+        /// <param name="headerBar">Header bar of the view</param>
+        /// <param name="alwaysView">Always view for the texts</param>
+        /// <param name="dataSet">Current data source of the view</param>
+        /// <param name="invokeId">Invoke id of the view</param>
+        internal static void OnDvcClicked(DTGSVItems svItems, IDlg dlg, DTGHeaderBar headerBar, IAlwaysView alwaysView, ref double dataSet, string invokeId)
+        {
+            if (Math.Abs(dataSet - (int)DataSource.Device) < double.Epsilon)
+                return;
+            if (svItems.LoadFromDevice("") != GeneralCodes.Success)
+                return;
+            SwitchDataSource(svItems, dlg, headerBar, alwaysView, ref dataSet, DataSource.Device);
+        }
+
+        /// <summary>
+        /// Writes the data source item and checks its button; a refused write is reported.
+        /// </summary>
+        private static void SwitchDataSource(DTGSVItems svItems, IDlg dlg, DTGHeaderBar headerBar, IAlwaysView alwaysView, ref double dataSet, DataSource source)
+        {
+            if (svItems.PutItemValue("&&private&&CurrentSource", (double)source) == GeneralCodes.Success)
+            {
+                dataSet = (int)source;
+                SetDatasourceButton(source == DataSource.Device, out headerBar, headerBar);
+            }
+            else
+            {
+                dlg.DTGErrorMsg(alwaysView.LoadResString("DTM_ERROR"), SeverityLevel.Error, "Failure in changing data-source to " + source);
+            }
+        }
+
+        /// <summary>
+        /// Opens the print view of the DTM once the manager has registered it.
+        /// </summary>
+        /// <param name="appletItemManager">Applet item manager of the view</param>
+        internal static void ParamPrintButtonClick(IAppletItemManager appletItemManager)
+        {
+            IView printView = new DTMPrintView();
+            if (appletItemManager.fncRegisterView(printView) == GeneralCodes.Success)
+                printView.Show();
+        }
+
+        /// <summary>
+        /// Asks the frame to open the About view: invoke id, view name, then the operation, each
+        /// through the frame's item (its handle looked up on first use).
+        /// </summary>
+        /// <param name="appletItemManager">Applet item manager of the view</param>
+        /// <param name="dlg">Dialog service</param>
+        /// <param name="invokeIdHandle">Handle of the invoke id item</param>
+        /// <param name="invokeId">Invoke id of the view</param>
+        /// <param name="name">Name of the view, the caption of error messages</param>
+        /// <param name="viewNameHandle">Handle of the view name item</param>
+        /// <param name="operationHandle">Handle of the operation item</param>
+        internal static void AboutToolStripMenuItemParameterize(IAppletItemManager appletItemManager, IDlg dlg, ref int invokeIdHandle, ref string invokeId, string name, ref int viewNameHandle, ref int operationHandle)
+        {
+            PutFdtItem(appletItemManager, dlg, "&&private_FDT&&FDT_InvokeId", ref invokeIdHandle, invokeId, name);
+            PutFdtItem(appletItemManager, dlg, "&&private_FDT&&ActiveX_Viewname", ref viewNameHandle, "DRAVEVIO.DTM500.Library.DTGAbout", name);
+            PutFdtItem(appletItemManager, dlg, "&&private_FDT&&FDT_Operation", ref operationHandle, "IFdtActiveX::OpenActiveXControlRequest", name);
+        }
+
+        /// <summary>
+        /// Writes one of the frame's items; a failure is reported and the next write still runs.
+        /// </summary>
+        private static void PutFdtItem(IAppletItemManager appletItemManager, IDlg dlg, string itemName, ref int handle, string value, string name)
+        {
+            if (handle < 0)
+                appletItemManager.GetItemHandle(itemName, out handle);
+            if (appletItemManager.fncPutStringValue(handle, value) != GeneralCodes.Success)
+                dlg.DTGErrorMsg(name, SeverityLevel.FATAL, "Updating AppletItems in ActiveX - " + itemName + " FAILED");
+        }
+
+        /// <summary>
+        /// Asks the frame to close the view.
+        /// </summary>
+        /// <param name="svItems">Items of the view</param>
+        /// <param name="invokeId">Invoke id of the view</param>
+        internal static void ParameterizeCloseGUI(DTGSVItems svItems, string invokeId)
+        {
+            svItems.CloseActivex(invokeId);
+        }
+
+        /// <summary>
+        /// Loads the text of the overview page.
+        /// </summary>
+        /// <param name="paraOverview">Text of the overview</param>
+        /// <param name="alwaysView">Always view for the texts</param>
+        internal static void LoadResourceStrings(ref string paraOverview, IAlwaysView alwaysView)
+        {
+            paraOverview = alwaysView.LoadResString("Overview");
         }
 
         #endregion

@@ -359,7 +359,7 @@ namespace FSx400DTM.Src.FunctionalBlocks
                 // _objDlg and _svItems are only assigned in SetAppletItemManagRef. If that has not
                 // run by this point, DTMHelper receives null for both.
                 DTMHelper.ObjDlg = _objDlg;
-                DTMHelper.ObjSvItems = _svItems;
+                DTMHelper.objSvItems = _svItems;
                 DTMHelper.AppletItemManager = _objAppManager;
                 DTMHelper.LoadResourceStrings(ref _paraOverview, _objAlwaysView);
 
@@ -659,6 +659,7 @@ namespace FSx400DTM.Src.FunctionalBlocks
         {
             // analogInput1 is registered as a view of its own so it receives applet item
             // notifications.
+            analogInput1.AlwaysView = _objAlwaysView;
             _objAppManager.fncRegisterView(analogInput1);
         }
 
