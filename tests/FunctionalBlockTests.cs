@@ -134,11 +134,9 @@ namespace FSx400.Tests
         [Fact]
         public void An_operating_mode_change_is_followed_by_AfterOperatingModeWrite()
         {
-            Click("Device");
-            DTGLblCmbUnit mode = Ui.Find<DTGLblCmbUnit>(_host.View, "cboOperatingMode");
-            mode.SelectedIndex = Array.FindIndex(Manager.Device.Enumeration("Coordinator_operatingMode"), e => e.StartsWith("1:", StringComparison.Ordinal));
+            Manager.SetValue("Coordinator_operatingMode", 1u);
 
-            Ui.Click(_host.View, "Apply");
+            ((FSx400SAV.IAlwaysView)_host.Dtm.FetchStartAlwaysView()).StartSequence("WriteOperatingModeValue", true);
 
             Assert.Equal(1u, Manager.Device.Read("Coordinator_operatingMode"));
             Assert.Contains("AfterOperatingModeWrite:Finished", Manager.SequenceLog);

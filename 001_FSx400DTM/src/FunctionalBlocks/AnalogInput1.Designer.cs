@@ -10,7 +10,6 @@ namespace FSx400DTM.Src.FunctionalBlocks
         private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtTag;
         private DRAVEVIO.DTM500.Library.DTGLblCmbUnit cboChannel;
         private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtValue;
-        private DRAVEVIO.DTM500.Library.DTGLblCmbUnit cboOperatingMode;
 
         /// <summary>
         /// Clean up any resources being used.
@@ -37,7 +36,6 @@ namespace FSx400DTM.Src.FunctionalBlocks
             this.txtTag = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
             this.cboChannel = new DRAVEVIO.DTM500.Library.DTGLblCmbUnit();
             this.txtValue = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
-            this.cboOperatingMode = new DRAVEVIO.DTM500.Library.DTGLblCmbUnit();
             this.grpAnalogInputBlock.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -46,10 +44,9 @@ namespace FSx400DTM.Src.FunctionalBlocks
             this.grpAnalogInputBlock.Controls.Add(this.txtTag);
             this.grpAnalogInputBlock.Controls.Add(this.cboChannel);
             this.grpAnalogInputBlock.Controls.Add(this.txtValue);
-            this.grpAnalogInputBlock.Controls.Add(this.cboOperatingMode);
             this.grpAnalogInputBlock.Location = new System.Drawing.Point(12, 22);
             this.grpAnalogInputBlock.Name = "grpAnalogInputBlock";
-            this.grpAnalogInputBlock.Size = new System.Drawing.Size(540, 150);
+            this.grpAnalogInputBlock.Size = new System.Drawing.Size(540, 115);
             this.grpAnalogInputBlock.TabIndex = 0;
             this.grpAnalogInputBlock.TabStop = false;
             this.grpAnalogInputBlock.Text = "Analog Input Block 1";
@@ -106,24 +103,6 @@ namespace FSx400DTM.Src.FunctionalBlocks
             this.txtValue.TextWidth = 160;
             this.txtValue.WidthLabel = 115;
             this.txtValue.WidthUnit = 50;
-            // 
-            // cboOperatingMode
-            // 
-            this.cboOperatingMode.CaptionLabel = "Operating mode:";
-            this.cboOperatingMode.ComboWidth = 160;
-            this.cboOperatingMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cboOperatingMode.LabelTextId = "DTM_PARAM_OPERATINGMODE";
-            this.cboOperatingMode.LeftCombo = 145;
-            this.cboOperatingMode.LeftUnit = 311;
-            this.cboOperatingMode.Location = new System.Drawing.Point(18, 112);
-            this.cboOperatingMode.Name = "cboOperatingMode";
-            this.cboOperatingMode.ObjectNameCombo = "Coordinator_operatingMode";
-            this.cboOperatingMode.ObjectNameUnit = "";
-            this.cboOperatingMode.Size = new System.Drawing.Size(372, 21);
-            this.cboOperatingMode.TabIndex = 4;
-            this.cboOperatingMode.Tag = "1";
-            this.cboOperatingMode.WidthLabel = 115;
-            this.cboOperatingMode.WidthUnit = 15;
             // 
             // AnalogInput1
             // 
