@@ -104,5 +104,19 @@ namespace FSx400DTM
         }
 
         #endregion
+
+        #region Extras
+
+        /// <summary>
+        /// Closes a view: asks the frame to close the ActiveX of the invoke id.
+        /// </summary>
+        /// <param name="svItems">Items of the view</param>
+        /// <param name="invokeId">Invoke id of the view</param>
+        internal static void ParameterizeCloseGUI(DTGSVItems svItems, string invokeId)
+        {
+            svItems.CloseActivex(invokeId);
+        }
+
+        #endregion
     }
 }

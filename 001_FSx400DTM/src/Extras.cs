@@ -240,7 +240,7 @@ namespace FSx400DTM
             dtgHeaderBar1.VisibleButtonDataBase = false;
             // The navigation button is enabled only when the first root node has children. The
             // device and database buttons are always hidden.
-            if (simulationTree.Nodes[0] != null)
+            if (simulationTree.Nodes.Count > 0)
             {
                 if (simulationTree.Nodes[0].Nodes.Count > 0)
                     dtgHeaderBar1.EnableNavigationButton = true;
@@ -601,11 +601,11 @@ namespace FSx400DTM
             }
         }
         /// <summary>
-        /// Both role and lock notifications land in this empty handler. Button layout changes after
-        /// load do not happen from here.
+        /// Both role and lock notifications land in this handler; it lays out the buttons again.
         /// </summary>
         private void ObjAlwaysViewUserLevelUpdate(object sender, CustomEventArgs e)
         {
+            UpdateGuiForUserLevel();
         }
 
         /// <summary>
@@ -680,6 +680,12 @@ namespace FSx400DTM
                 switch (objAppItem.ItemName)
                 {
                     case "&&private_Fdt&&Locked":
+                        if (InvokeRequired)
+                        {
+                            BeginInvoke(new MethodInvoker(UpdateGuiForUserLevel));
+                            break;
+                        }
+                        UpdateGuiForUserLevel();
                         break;
 
 #region private AIs
@@ -1180,6 +1186,7 @@ namespace FSx400DTM
         #endregion
         private void InvokeRequiredCheckNeededMethods()
         {
+            UpdateGuiForUserLevel();
             RefreshUI();
         }
 

@@ -3,17 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
 using DRAVEVIO.DTM500;
-using DTGCtrlItemHandler;
-using DTGDebugger;
-using DTGStatusBar;
-using DTGResourceServer;
-using DTGLblCmbUnit;
-using DTGLabel;
-using DTGIntermediateTextBox;
-using DTGObserve;
-using DRAVEVIO.DTM500.DeviceIf;
-using DRAVEVIO.DTM500.ProjectIf;
-using DRAVEVIO.DTM500.Visualization;
 
 
 namespace FSx400DTM

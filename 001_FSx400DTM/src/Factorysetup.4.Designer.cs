@@ -1,7 +1,5 @@
 using DRAVEVIO.DTM500.Library;
-using DRAVEVIO.DTMUtilities.UserControls;
 using System.Windows.Forms;
-using DRAVEVIO.DTM500.DTGCommonUtilities;
 using Telerik.WinControls;
 
 namespace FSx400DTM {

@@ -3,14 +3,11 @@
 namespace FSx400DTM
 {
     using DRAVEVIO.DTM500.Library;
-    using FSx400PA;
     using System.ComponentModel;
     using System.Drawing;
     using System.Resources;
     using System.Windows.Forms;
-    using DRAVEVIO.FSx400;
     using FSx400DTM;
-    using DRAVEVIO.DTM500.Library.CommonFunctions;
 
     /// <summary>
     /// Factorysetup class

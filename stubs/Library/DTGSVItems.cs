@@ -239,7 +239,7 @@ namespace DRAVEVIO.DTM500.Library
         }
 
         /// <summary>Forwards the change of the sequence item to the sequence's subscribers.</summary>
-        public void RaiseEvent(string itemName, object value, int stateInfo, bool shadowValue)
+        public void RaiseEvent(string itemName, object value, int stateInfo, bool bShadowValue)
         {
             EventHandler<SequenceEventArgs> handler = SequenceStateChanged;
             if (handler != null)

@@ -1,6 +1,7 @@
 // Stand-in for the FSx400 flowmeter itself: a table of parameter values (Device.txt beside this
 // assembly) that the sequences read and write, the enumerations the views list, the response
-// code each record gets, and the few actions a sequence asks of the device.
+// code each record gets, and the few actions a sequence asks of the device (run hours, factory
+// defaults, the front end's parameters and its default sets, kept as "set.parameter" entries).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -112,6 +113,64 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>What the device does at the end of a sequence beside taking the written values.</summary>
         internal void Execute(string sequenceName, AppletItemManager manager)
         {
+            switch (sequenceName)
+            {
+                case "ResetTransmitterRunHours":
+                    Write("Coordinator_totalWorkingTimeHour", 0u);
+                    break;
+                case "ResetSensorRunHours":
+                    Write("Coordinator_frontendOperationHour", 0u);
+                    break;
+                case "SaveAsFactoryDefault":
+                    // Saved factory defaults are replaced only when the force-replace choice is set.
+                    if (Convert.ToUInt32(Read("Coordinator_forceReplace"), CultureInfo.InvariantCulture) != 0)
+                        CopySet("FactDef.", string.Empty, "FactDef.");
+                    return;
+                case "ResetToFactoryDefault":
+                    CopySet("FactDef.", "FactDef.", string.Empty);
+                    break;
+                case "ReadFEParameters":
+                    CopySet("FE.", "FE.", string.Empty);
+                    break;
+                case "WriteFEParameters":
+                    CopySet("FE.", string.Empty, "FE.");
+                    return;
+                case "SaveFEAsCustomerDefault":
+                    CopySet("FE.", "FE.", "FECustDef.");
+                    return;
+                case "SaveFEAsFactoryDefault":
+                    CopySet("FE.", "FE.", "FEFactDef.");
+                    return;
+                case "ResetFEToCustomerDefault":
+                    CopySet("FE.", "FECustDef.", "FE.");
+                    CopySet("FE.", "FE.", string.Empty);
+                    break;
+                case "ResetFEToFactoryDefault":
+                    CopySet("FE.", "FEFactDef.", "FE.");
+                    CopySet("FE.", "FE.", string.Empty);
+                    break;
+                default:
+                    return;
+            }
+            // The transmitter's values changed in the device: the items show them.
+            manager.Upload();
+        }
+
+        /// <summary>
+        /// For each parameter of a set (the entries named "set.parameter"), copies the value kept
+        /// under one prefix to the other; the empty prefix is the parameter itself. A value that
+        /// is not kept is not copied.
+        /// </summary>
+        private void CopySet(string set, string from, string to)
+        {
+            foreach (string key in new List<string>(_values.Keys))
+            {
+                if (!key.StartsWith(set, StringComparison.Ordinal))
+                    continue;
+                string name = key.Substring(set.Length);
+                if (Knows(from + name))
+                    Write(to + name, Read(from + name));
+            }
         }
 
         #endregion

@@ -154,15 +154,15 @@ namespace DRAVEVIO.DTM500.Library
         STATEMASK = 0xFF
     }
 
-    /// <summary>User roles of the frame.</summary>
+    /// <summary>User roles of the frame (Extras' USER_ROLE_VIEW/CONFIG play Simulation's WEB/GUEST).</summary>
     public enum SV4USER
     {
         OPERATOR = 0, Operator = 0, ROLE_OPERATOR = 0, SV4_USER_OPERATION = 0,
-        MAINTENANCE = 1, Maintenance = 1, USER_ROLE_CONFIG = 1,
+        MAINTENANCE = 1, Maintenance = 1,
         EXPERT = 2, Service = 2,
-        SV4_USER_OBSERVER = 3, USER_ROLE_VIEW = 3,
-        GUEST = 4, ROLE_GUEST = 4,
-        WEB = 5,
+        SV4_USER_OBSERVER = 3,
+        GUEST = 4, ROLE_GUEST = 4, USER_ROLE_CONFIG = 4,
+        WEB = 5, USER_ROLE_VIEW = 5,
         LOCKED = 6
     }
 
