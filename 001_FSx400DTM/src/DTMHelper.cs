@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Globalization;
 using DRAVEVIO.DTM500.Library;
 using FSx400SAV;
+using Telerik.WinControls.UI;
 
 namespace FSx400DTM
 {
@@ -101,6 +104,76 @@ namespace FSx400DTM
                 dlg.DTGErrorMsg(alwaysView.LoadResString("DTM_ERROR"), SeverityLevel.ERROR, alwaysView.LoadResString(messageId ?? "DTM_FATAL_ERROR"));
             if (svItems != null)
                 svItems.CloseActivex(invokeId);
+        }
+
+        #endregion
+
+        #region Diagnostics
+
+        /// <summary>
+        /// The pages of each view's navigation tree by resource id, in order; "parent/page" puts a
+        /// page under an earlier one.
+        /// </summary>
+        private static readonly Dictionary<string, string[]> TreePages = new Dictionary<string, string[]>
+        {
+            {
+                "Diagnostics", new[]
+                {
+                    DiagConstants.DIAG_OVERVIEW, DiagConstants.RES_OUTPUTREADINGS, DiagConstants.RES_DIAGVALUES,
+                    DiagConstants.RES_DIAGCONTROL, DiagConstants.RES_DIAGHISTORY, DiagConstants.RES_MASKING,
+                    DiagConstants.RES_MASKING + "/" + DiagConstants.RES_GROUP_MASKING,
+                    DiagConstants.RES_MASKING + "/" + DiagConstants.RES_IND_MASKING
+                }
+            }
+        };
+
+        /// <summary>
+        /// Fills a view's navigation tree: a root named for the view with the view's pages below
+        /// it. Each node shows (and is named by) its page's text and holds the page id in its Tag.
+        /// </summary>
+        internal static void MakeTree(ref RadTreeView tree, string viewName)
+        {
+            string[] pages;
+            tree.Nodes.Clear();
+            if (!TreePages.TryGetValue(viewName, out pages))
+                return;
+            Dictionary<string, RadTreeNode> nodes = new Dictionary<string, RadTreeNode>();
+            RadTreeNode root = tree.Nodes.Add(NewTreeNode(viewName));
+            foreach (string page in pages)
+            {
+                int slash = page.IndexOf('/');
+                string id = page.Substring(slash + 1);
+                nodes[id] = (slash < 0 ? root : nodes[page.Substring(0, slash)]).Nodes.Add(NewTreeNode(id));
+            }
+        }
+
+        /// <summary>
+        /// A tree node of a page id.
+        /// </summary>
+        private static RadTreeNode NewTreeNode(string id)
+        {
+            string text = ObjAlwaysView.LoadResString(id);
+            return new RadTreeNode(text, 0, 0) { Name = text, Tag = id };
+        }
+
+        /// <summary>
+        /// Reads an octet string item (its octets as whole numbers separated by blanks) into the
+        /// given array, as far as both reach.
+        /// </summary>
+        internal static void GetItemOctetsValue(string objectName, bool shadow, ref int[] octets)
+        {
+            string[] texts = Convert.ToString(objSvItems.GetItemCurrentValue(objectName, shadow), CultureInfo.InvariantCulture)
+                .Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            for (int index = 0; index < octets.Length && index < texts.Length; index++)
+                octets[index] = int.Parse(texts[index], CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// Writes an item's value.
+        /// </summary>
+        internal static GeneralCodes PutObjectValue(string objectName, double value, DataTypeId dataType, bool shadow)
+        {
+            return objSvItems.PutItemValue(objectName, value);
         }
 
         #endregion

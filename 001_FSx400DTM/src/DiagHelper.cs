@@ -8,7 +8,6 @@ using System.Collections;
 
 
 using DRAVEVIO.DTM500.Library;
-using DRAVEVIO.DTM500.Library.CustomForms;
 
 namespace FSx400DTM
 {

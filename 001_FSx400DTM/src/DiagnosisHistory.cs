@@ -181,9 +181,10 @@ namespace FSx400DTM
                         // number.
                         temp--;
                         ReadAlarmCounterAndTimeStamp(temp);
-                        sbitvalues[0] = _objAlwaysView.LoadResString(htTemp["Name"].ToString());                       
-                        sbitvalues[1] = _objAlwaysView.LoadResString(htTemp["PossibleCause"].ToString());
-                        sbitvalues[2] = _objAlwaysView.LoadResString(htTemp["SuggestedAction"].ToString());
+                        sbitvalues[0] = _strAlarmTimeStamp;
+                        sbitvalues[1] = _objAlwaysView.LoadResString(htTemp["Name"].ToString());                       
+                        sbitvalues[2] = _objAlwaysView.LoadResString(htTemp["PossibleCause"].ToString());
+                        sbitvalues[3] = _objAlwaysView.LoadResString(htTemp["SuggestedAction"].ToString());
                         // Formatted with the frame culture so the decimal separator follows the
                         // selected language.
                         sbitvalues[4] = Convert.ToString(_dblAlarmCounter,_objAlwaysView.CurrentFrameCulture.NumberFormat);
@@ -268,6 +269,9 @@ namespace FSx400DTM
         private ColumnHeader clmCondition;
         private ColumnHeader clnPossibleCause;
         private ColumnHeader clmSugAction;
+        private ColumnHeader clmTimeStamp;
+        private ColumnHeader clmCounter;
+        private ColumnHeader clmDuration;
 
         /// <summary>
         /// Required designer variable.
@@ -298,6 +302,9 @@ namespace FSx400DTM
             this.clmCondition = new System.Windows.Forms.ColumnHeader();
             this.clnPossibleCause = new System.Windows.Forms.ColumnHeader();
             this.clmSugAction = new System.Windows.Forms.ColumnHeader();
+            this.clmTimeStamp = new System.Windows.Forms.ColumnHeader();
+            this.clmCounter = new System.Windows.Forms.ColumnHeader();
+            this.clmDuration = new System.Windows.Forms.ColumnHeader();
             this.grpDiagHistory.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -325,9 +332,12 @@ namespace FSx400DTM
             // printableListView1
             // 
             this.printableListView1.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.clmTimeStamp,
             this.clmCondition,
             this.clnPossibleCause,
-            this.clmSugAction});
+            this.clmSugAction,
+            this.clmCounter,
+            this.clmDuration});
             this.printableListView1.GridLines = true;
             this.printableListView1.Location = new System.Drawing.Point(12, 27);
             this.printableListView1.Name = "printableListView1";
@@ -350,6 +360,21 @@ namespace FSx400DTM
             // 
             this.clmSugAction.Text = "Suggested Action";
             this.clmSugAction.Width = 471;
+            // 
+            // clmTimeStamp
+            // 
+            this.clmTimeStamp.Text = "Time Stamp";
+            this.clmTimeStamp.Width = 100;
+            // 
+            // clmCounter
+            // 
+            this.clmCounter.Text = "Counter";
+            this.clmCounter.Width = 60;
+            // 
+            // clmDuration
+            // 
+            this.clmDuration.Text = "Alarm Duration";
+            this.clmDuration.Width = 100;
             // 
             // DiagnosisHistory
             // 

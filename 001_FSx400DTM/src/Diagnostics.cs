@@ -297,6 +297,8 @@ namespace FSx400DTM
                     }
                     break;
             }
+            diagnosisMasking1.ApplyUserAccess(_blnFdtLocked);
+            diagnosisHistory1.ApplyUserAccess(_blnFdtLocked);
         }
         /// <summary>
         /// Commits or discards the pending changes based on the data state
@@ -335,6 +337,7 @@ namespace FSx400DTM
                 if (_blnDisposed) return;
 
                 diagnosisMasking1.CleanupforMasking();
+                diagnosisHistory1.CleanUP();
 
                 if (dtgCtrlItemHandler1 != null)
                     dtgCtrlItemHandler1.UnRegister();
@@ -557,6 +560,8 @@ namespace FSx400DTM
         private void ObjAlwaysViewCultureChanged(object sender, EventArgs e)
         {
             ApplyResources();
+            diagnosisHistory1.RefreshStrings();
+            diagnosisMasking1.RefreshStrings();
         }
         private void DiagnosisUpload()
         {
@@ -585,6 +590,8 @@ namespace FSx400DTM
             diagnosisOverview1.SetAlwaysViewObject(_objAlwaysView);
             diagnosisHistory1.SetAlwaysViewObject(_objAlwaysView);
             diagnosisMasking1.SetAlwaysViewObject(_objAlwaysView);
+            diagnosisHistory1.RefreshStrings();
+            diagnosisMasking1.RefreshStrings();
             diagnosisOverview1.UpdateDisplay();
             _objAppletItemManager.fncRegisterView(diagnosisOverview1);
             _objAppletItemManager.fncRegisterView(ctrGroupMasking1);
@@ -703,8 +710,9 @@ namespace FSx400DTM
         }
         /// <summary>
         /// The overview only applies in simulation mode, committing before the simulation value is
-        /// written. The masking pages run their own write and then commit so the applet items are
-        /// set; the control page applies without a commit.
+        /// written. Group masking commits and then starts its write; individual masking runs its
+        /// own write and then commits so the applet items are set; the control page applies
+        /// without a commit.
         /// </summary>
         private void DtgButtonControl1ApplyButtonClick(object sender, EventArgs e)
         {
@@ -718,9 +726,9 @@ namespace FSx400DTM
             }
             else if (_strControl == _objAlwaysView.LoadResString("Group Masking"))
             {
-                _objAlwaysView.StartSequence("SetDiagMasking", false);
                 /// Taken extra line code to set the Applet Item value 
                 dtgCtrlItemHandler1.CommitDataChanges(); 
+                _objAlwaysView.StartSequence("SetDiagMasking", false);
             }
             else if (_strControl == _objAlwaysView.LoadResString("IndividualMasking"))
             {
@@ -833,7 +841,7 @@ namespace FSx400DTM
                 DTMHelper.ObjAlwaysView = _objAlwaysView;
                 // _objSvItems is created in SetAppletItemManagRef, so the helper only gets a
                 // non-null list if that callback has already run by this point.
-                DTMHelper.ObjSvItems = _objSvItems;
+                DTMHelper.objSvItems = _objSvItems;
                 // The GUI work needs the UI thread; when Init is called from another thread it is
                 // queued there and Init goes on without waiting for it.
                 if (InvokeRequired)
@@ -930,7 +938,7 @@ namespace FSx400DTM
             if (_objAlwaysView == null)
                 return null;
 
-            return _objAlwaysView.LoadResIcon(resourceId);
+            return (Icon)_objAlwaysView.LoadResIcon(resourceId);
         }
 
         Image IResource.GetImageFromResource(string resourceId)
@@ -938,7 +946,7 @@ namespace FSx400DTM
             if (_objAlwaysView == null)
                 return null;
 
-            return _objAlwaysView.LoadResImage(resourceId);
+            return (Image)_objAlwaysView.LoadResImage(resourceId);
         }
 
         void IResource.IsLaunchedFromEasySetUp()
@@ -1119,6 +1127,11 @@ namespace FSx400DTM
                     DebugTrace.LogError(COMPONENT_NAME, "Failed to register SVD OBJECTMapper_diagSimulationType");
                 }
 
+                // The masking and history pages read and write these through the shared list.
+                _objSvItems.Register(DataTypeId.OCTETSTRING, "alarmMasking", false, DTGSVItemType.Parameter);
+                _objSvItems.Register(DataTypeId.OCTETSTRING, FSx400SAV.Constants.SVD_ALARMHISTORY, false, DTGSVItemType.Parameter);
+                _objSvItems.Register(DataTypeId.INTEGER, DiagConstants.SVD_ALARM_BELL_ENABLE, false, DTGSVItemType.Parameter);
+
                 return ViewResult.Ok;
             }
             catch (NullReferenceException)
@@ -1211,7 +1224,7 @@ namespace FSx400DTM
 
                 // Every node with children except the Diagnostics root is made bold and
                 // remembered, on top of any page selection above.
-                if (e.Node.Text != _objAlwaysView.LoadResString("Diagnostics"))
+                if (e.Node != diagnosisTree.Nodes[0])
                 {
                     if (e.Node.Nodes.Count > 0)
                     {

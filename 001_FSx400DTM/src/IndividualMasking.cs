@@ -8,12 +8,7 @@ using System.Collections;
 using FSx400SAV;
 using DRAVEVIO.DTM500.Library;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.Data;
-using Telerik.WinControls.Primitives;
-using Telerik.WinControls.Localization;
 using Telerik.WinControls.Enumerations;
-using Telerik.WinControls.UI.Docking;
-using PA_MS_Desktop_Manager;
 
 
 namespace FSx400DTM
@@ -138,6 +133,7 @@ namespace FSx400DTM
                     string strStatusTextB = DTGHelper.FncStringValFromEnmString(ref StrEnum, lErrorcodevisible);
                     if (!string.IsNullOrEmpty(strStatusTextB))
                     {
+                        SetCheckState(_objAlwaysView.LoadResString(strStatusTextB), true);
                     }
 
                 }
@@ -146,6 +142,7 @@ namespace FSx400DTM
                     string strStatusTextB = DTGHelper.FncStringValFromEnmString(ref StrEnum, lErrorcodevisible);
                     if (!string.IsNullOrEmpty(strStatusTextB))
                     {
+                        SetCheckState(_objAlwaysView.LoadResString(strStatusTextB), false);
                     }
                 }
  
@@ -603,10 +600,9 @@ namespace FSx400DTM
                                         radNode = new RadTreeNode(name, 0, 0);
                                         radNode.Tag = intDiagnosisBit;
                                         if (name == _objAlwaysView.LoadResString("VORTEX_SENSOR_FAILURE") || name == _objAlwaysView.LoadResString("TEMP_SENSOR_FAILURE") || name == _objAlwaysView.LoadResString("VIBRAT_SENSOR_FAILURE"))
-                                            radCategory2.Nodes.Add(radNode).Enabled = false;
+                                            radCategory5.Nodes.Add(radNode).Enabled = false;
                                         else
-                                            radCategory2.Nodes.Add(radNode);
-                                        radCategory5.Nodes.Add(radNode);
+                                            radCategory5.Nodes.Add(radNode);
                                         break;
                                     }
                             }
@@ -652,7 +648,7 @@ namespace FSx400DTM
                 counter = intCounter / 8;
                 counter2 = intCounter % 8;
 
-                strStatusText = FncStringValFromEnmString(ref StrEnumMask, intCounter);
+                strStatusText = DTGHelper.FncStringValFromEnmString(ref StrEnumMask, intCounter);
 
                 if (!string.IsNullOrEmpty(strStatusText))
                 {

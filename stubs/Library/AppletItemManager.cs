@@ -198,7 +198,7 @@ namespace DRAVEVIO.DTM500.Library
                             : Convert.ToBoolean(value, CultureInfo.InvariantCulture);
                         return true;
                     case DataTypeId.String:
-                        converted = Convert.ToString(value, CultureInfo.InvariantCulture) ?? string.Empty;
+                        converted = value is int[] ? string.Join(" ", (int[])value) : Convert.ToString(value, CultureInfo.InvariantCulture) ?? string.Empty;
                         return true;
                     default:
                         if (value is bool)
@@ -291,7 +291,7 @@ namespace DRAVEVIO.DTM500.Library
             return GeneralCodes.SUCCESS;
         }
 
-        public GeneralCodes fncUnRegisterViewAtAppletItem(int viewHandle, int itemHandle)
+        public GeneralCodes fncUnRegisterViewAtAppletItem(int viewHandle, int itemHandle, bool shadow = false)
         {
             AppletItem item = ByHandle(itemHandle);
             if (item == null)
@@ -452,14 +452,14 @@ namespace DRAVEVIO.DTM500.Library
             }
         }
 
-        /// <summary>Copies the changed instance values to the device.</summary>
+        /// <summary>Copies the changed instance values of the device's parameters to the device.</summary>
         internal void Download()
         {
             foreach (AppletItem item in _items.ToArray())
             {
-                if (item.Name.StartsWith("&&", StringComparison.Ordinal) || item.ItemType != DTGSVItemType.SVDD)
+                if (item.Name.StartsWith("&&", StringComparison.Ordinal) || item.ItemType != DTGSVItemType.SVDD || !Device.Knows(item.Name))
                     continue;
-                object current = Device.Knows(item.Name) ? Device.Read(item.Name) : null;
+                object current = Device.Read(item.Name);
                 if (!Equals(current, item.Value))
                     Device.Write(item.Name, item.Value);
             }

@@ -16,6 +16,10 @@ namespace DRAVEVIO.DTM500.Library
         private readonly Dictionary<string, object> _values = new Dictionary<string, object>(StringComparer.Ordinal);
         private readonly Dictionary<string, string[]> _enums = new Dictionary<string, string[]>(StringComparer.Ordinal);
         private readonly Queue<int> _responses = new Queue<int>();
+        private readonly Dictionary<string, object> _ownDiagnosis = new Dictionary<string, object>(StringComparer.Ordinal);
+
+        /// <summary>The device's three diagnosis words (16 diagnosis bits each).</summary>
+        private static readonly string[] DiagnosisWords = { "Mapper_diagDeviceStatus", "Mapper_diagDeviceStatus_2", "Mapper_diagDeviceStatus_4" };
 
         #endregion
 
@@ -112,6 +116,37 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>What the device does at the end of a sequence beside taking the written values.</summary>
         internal void Execute(string sequenceName, AppletItemManager manager)
         {
+            switch (sequenceName)
+            {
+                case "SELF_DIAGNOSIS_CHECK":
+                    // The request is a command, not a parameter the device keeps: the self check
+                    // answers it with its result (0: passed).
+                    manager.SetValue("SELF_DIAGNOSIS", Read("SELF_DIAGNOSIS_RESULT"));
+                    break;
+                case "WRITE_DIAG_SIMLN_MODE":
+                    // Switching the diagnosis simulation on keeps the device's own diagnosis words
+                    // (the simulation then writes them); switching it off brings them back.
+                    bool simulating = Convert.ToUInt32(Read("Mapper_diagSimulationType"), CultureInfo.InvariantCulture) != 0;
+                    foreach (string word in DiagnosisWords)
+                    {
+                        if (simulating && !_ownDiagnosis.ContainsKey(word))
+                            _ownDiagnosis[word] = Read(word);
+                        else if (!simulating && _ownDiagnosis.ContainsKey(word))
+                        {
+                            Report(manager, word, _ownDiagnosis[word]);
+                            _ownDiagnosis.Remove(word);
+                        }
+                    }
+                    break;
+            }
+        }
+
+        /// <summary>Sets a parameter in the device and, when a view shows it, in the instance data.</summary>
+        private void Report(AppletItemManager manager, string name, object value)
+        {
+            Write(name, value);
+            if (manager.GetValue(name) != null)
+                manager.SetValue(name, value);
         }
 
         #endregion

@@ -49,11 +49,13 @@ namespace DRAVEVIO.DTM500.Library
     public enum DTGSVItemType
     {
         SVDD = 0, SVD = 0, DDObject = 0, Parameter = 0, PARAMETER = 0, STANDARD = 0, Value = 0, DMITEM = 0,
-        SVAT_ITEM = 0, Configuration = 0, Measured = 0, Measurement = 0, READONLY = 0,
-        Private = 1, ItemPrivate = 1, ScratchPad = 1, C3SE_SYSTEM = 1, Invoke = 1,
+        SVAT_ITEM = 0, Measured = 0, Measurement = 0, READONLY = 0,
+        Private = 1, ItemPrivate = 1, ScratchPad = 1, C3SE_SYSTEM = 1,
         ItemSession = 2,
         DT_SIMPLE_SEQUENCE = 3,
-        DT_SEQUENCE = 4
+        DT_SEQUENCE = 4,
+        Invoke = 5,
+        Configuration = 6
     }
 
     /// <summary>Severity of a trace message.</summary>
@@ -146,6 +148,21 @@ namespace DRAVEVIO.DTM500.Library
     public enum SVBrowserNotifyChangedStates
     {
         Off = 0x10
+    }
+
+    /// <summary>States of a change notification of a view's item, as bits of lStateInfo.</summary>
+    [Flags]
+    public enum NotifyState
+    {
+        Hidden = 0x10
+    }
+
+    /// <summary>States of an item's data, as bits of lStateInfo.</summary>
+    [Flags]
+    public enum DataItemStateInfos
+    {
+        DDISTATEINFO_INVALID = 0x100,
+        DDISTATEINFO_PENDING = 0x200
     }
 
     /// <summary>Mask of the state bits of an item.</summary>

@@ -55,7 +55,7 @@ namespace DRAVEVIO.DTM500.Library
         GeneralCodes fncPutStringValue(int itemHandle, string value);
         GeneralCodes fncPutValueAsString(int itemHandle, string value);
         GeneralCodes fncRegisterViewAtAppletItem(string itemName, bool shadow, int viewHandle, ref int itemHandle, int stateMask, int userLong);
-        GeneralCodes fncUnRegisterViewAtAppletItem(int viewHandle, int itemHandle);
+        GeneralCodes fncUnRegisterViewAtAppletItem(int viewHandle, int itemHandle, bool shadow = false);
         GeneralCodes fncRegisterView(IView view);
         GeneralCodes fncUnRegisterView(IView view);
         GeneralCodes fncStartFormbyRef(ref IView view, string formName);
@@ -98,7 +98,7 @@ namespace DRAVEVIO.DTM500.Library
     /// <summary>Message boxes of the framework.</summary>
     public interface IDlg
     {
-        DialogResult DTGMessageBox(string text, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton, MessageBoxOptions options, string caption, string helpFile, int helpId);
+        DialogResult DTGMessageBox(string text, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton, MessageBoxOptions options, string caption, string helpFile = "", int helpId = 0);
         void DTGErrorMsg(string caption, SeverityLevel level, string text);
         IAppletItemManager AppletItemMngRef { set; }
         string GetInstallationRoot { get; }

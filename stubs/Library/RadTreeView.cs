@@ -111,13 +111,13 @@ namespace Telerik.WinControls.UI
                 handler(this, new RadTreeViewMouseEventArgs(node, e));
         }
 
-        /// <summary>Raises NodeCheckedChanged.</summary>
+        /// <summary>Raises NodeCheckedChanged for a check the user made (not for one set in code).</summary>
         protected override void OnAfterCheck(TreeViewEventArgs e)
         {
             base.OnAfterCheck(e);
             RadTreeNode node = e.Node as RadTreeNode;
             TreeViewEventHandler handler = NodeCheckedChanged;
-            if (node != null && handler != null)
+            if (node != null && handler != null && e.Action != TreeViewAction.Unknown)
                 handler(this, new RadTreeViewEventArgs(node));
         }
 
@@ -249,10 +249,10 @@ namespace Telerik.WinControls.UI
             _nodes.Clear();
         }
 
-        /// <summary>The nodes whose name is the key, optionally searching all descendants.</summary>
+        /// <summary>The nodes whose name is the key, optionally searching all descendants; none for no key.</summary>
         public RadTreeNode[] Find(string key, bool searchAllChildren)
         {
-            return _nodes.Find(key, searchAllChildren).OfType<RadTreeNode>().ToArray();
+            return string.IsNullOrEmpty(key) ? new RadTreeNode[0] : _nodes.Find(key, searchAllChildren).OfType<RadTreeNode>().ToArray();
         }
 
         /// <summary>Enumerates the nodes.</summary>
