@@ -194,8 +194,8 @@ namespace FSx400DTM
                         }
                     }
                     break;
-                case "MVMeasurement_LiquidCorrection":
-                    this._mVMeasurementliquidCorrection = Convert.ToUInt32(this._esobjDtgItems.GetItemCurrentValue("MVMeasurement_LiquidCorrection"), this.ObjCurrentCulture.NumberFormat);
+                case "MVMeasurement_liquidCorrection":
+                    this._mVMeasurementliquidCorrection = Convert.ToUInt32(this._esobjDtgItems.GetItemCurrentValue("MVMeasurement_liquidCorrection"), this.ObjCurrentCulture.NumberFormat);
                     if (this.InvokeRequired)
                     {
                         this.BeginInvoke((MethodInvoker)delegate { this.SetRules(); });
@@ -357,10 +357,10 @@ namespace FSx400DTM
             }
 
            
-            if (this._esobjDtgItems.Register(DataTypeId.DtUInt8, "MVMeasurement_LiquidCorrection", false,
+            if (this._esobjDtgItems.Register(DataTypeId.DtUInt8, "MVMeasurement_liquidCorrection", false,
                 DTGSVItemType.STANDARD) == null)
             {
-                DebugTrace.LogError("FSX400 PA", "Failed to Register SVD Object MVMeasurement_LiquidCorrection");
+                DebugTrace.LogError("FSX400 PA", "Failed to Register SVD Object MVMeasurement_liquidCorrection");
             }
 
             if (this._esobjDtgItems.Register(DataTypeId.DtUInt8, "MVMeasurement_gasDensitySelection", false,

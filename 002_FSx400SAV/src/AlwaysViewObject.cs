@@ -43,6 +43,18 @@ namespace FSx400SAV
             "FunctionalBlocks_Download", "EasySetUp_Download", "Download"
         };
 
+        /// <summary>
+        /// Objects whose current limits (Constants.MINLIMIT/MAXLIMIT + name) the device gives in
+        /// the unit set: a unit change converts them, and the views update their range tooltips.
+        /// </summary>
+        private static readonly string[] UnitDependentObjects =
+        {
+            "MVMeasurement_QpRangeObj_value_max", "MVMeasurement_QmRangeObj_value_max", "SVMeasurement_QvRangeObj_value_max",
+            "MVMeasurement_QvPartialRangeObj_value_max", "MVMeasurement_QnRangeObj_value_max", "MVMeasurement_QnPartialRangeObj_value_max",
+            "Mapper_dvPressureAlmRangeObj_value_min", "Mapper_dvPressureAlmRangeObj_value_max",
+            "Coordinator_temperatureAlmRange_obj_value_max", "Coordinator_temperatureAlmRange_obj_value_min"
+        };
+
         private readonly DTGDebuggerHelper _objDebugger = DTGDebuggerHelper.GetInstance;
         private readonly Dictionary<string, Dictionary<string, string>> _strings = new Dictionary<string, Dictionary<string, string>>(StringComparer.Ordinal);
         private IAppletItemManager _appletItemManager;
@@ -52,6 +64,7 @@ namespace FSx400SAV
         private ResponseCodesReader _resCodeReader;
         private CultureInfo _currentCulture = new CultureInfo(1033);
         private object _lastOperatingMode;
+        private readonly Dictionary<string, string> _lastLimits = new Dictionary<string, string>(StringComparer.Ordinal);
 
         #endregion
 
@@ -282,6 +295,8 @@ namespace FSx400SAV
                         MethodHelper.UpdateDescriptor(lStateInfo, _svItems, _currentCulture, _appletItemManager);
                     else if (item.ItemType == DTGSVItemType.DT_SEQUENCE)
                         SequenceEnded(item.ItemName, Convert.ToInt32(_svItems.GetItemCurrentValue(item), CultureInfo.InvariantCulture) == 1);
+                    else if (item.ItemName.StartsWith(Constants.MINLIMIT, StringComparison.Ordinal) || item.ItemName.StartsWith(Constants.MAXLIMIT, StringComparison.Ordinal))
+                        LimitsChanged(item.ItemName.Substring(Constants.MINLIMIT.Length));
                     break;
             }
             return ViewResult.OK;
@@ -309,6 +324,12 @@ namespace FSx400SAV
             foreach (string sequence in WatchedSequences)
                 _svItems.Register(DataTypeId.UInt32, sequence, false, DTGSVItemType.DT_SEQUENCE);
             _lastOperatingMode = _svItems.GetItemCurrentValue(OPERATING_MODE);
+            foreach (string objectName in UnitDependentObjects)
+            {
+                _svItems.Register(DataTypeId.Float, Constants.MINLIMIT + objectName, false, DTGSVItemType.Private);
+                _svItems.Register(DataTypeId.Float, Constants.MAXLIMIT + objectName, false, DTGSVItemType.Private);
+                _lastLimits[objectName] = LimitsOf(objectName);
+            }
 
             int countryCode = Convert.ToInt32(_svItems.GetItemCurrentValue(PRIV_COUNTRYCODE), CultureInfo.InvariantCulture);
             if (countryCode != 0)
@@ -392,6 +413,26 @@ namespace FSx400SAV
                     Raise(OnOperatingModeChanged, new CustomEventArgs());
                 }
             }
+        }
+
+        /// <summary>
+        /// Announces the values updated after a unit change: once per object whose current limits
+        /// differ from the ones last seen.
+        /// </summary>
+        private void LimitsChanged(string objectName)
+        {
+            string limits = LimitsOf(objectName);
+            string last;
+            if (_lastLimits.TryGetValue(objectName, out last) && last == limits)
+                return;
+            _lastLimits[objectName] = limits;
+            Raise(OnValuesUpdatedAfterUnitIsChanged, new UnitsChangeEventArgs(objectName));
+        }
+
+        private string LimitsOf(string objectName)
+        {
+            return Convert.ToString(ItemValue(Constants.MINLIMIT + objectName), CultureInfo.InvariantCulture) + ";"
+                + Convert.ToString(ItemValue(Constants.MAXLIMIT + objectName), CultureInfo.InvariantCulture);
         }
 
         private void Raise<T>(EventHandler<T> handler, T e) where T : EventArgs

@@ -1,7 +1,8 @@
 // Stand-in for the FDT frame application: builds the DTM object, opens a DTM view in a window
 // through IDtmActiveXControl.Init, releases it through PrepareToRelease when the window closes,
 // and does the frame's other parts that the views ask for (the About view, closing a view, and
-// the registration that regasm would do).
+// the registration that regasm would do). An easy-setup page is told so, gets the wizard's upload
+// and a Next button that asks the page for the next one.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -28,6 +29,7 @@ namespace FdtFrame
         private static int _nextInvokeId;
         private readonly List<Form> _openedViews = new List<Form>();
         private bool _released;
+        private Label _nextStatus;
 
         #endregion
 
@@ -47,6 +49,15 @@ namespace FdtFrame
 
         /// <summary>What Init returned.</summary>
         public bool Initialized { get; private set; }
+
+        /// <summary>True for an easy-setup page: the frame runs it as a wizard page.</summary>
+        public bool IsEasySetupPage { get; private set; }
+
+        /// <summary>The page index the easy-setup page returned on Next.</summary>
+        public int NextControlIndex { get; private set; }
+
+        /// <summary>True when the easy-setup page reported itself the last on Next.</summary>
+        public bool IsLastControl { get; private set; }
 
         /// <summary>The further windows the views asked the frame to open (About).</summary>
         public IList<Form> OpenedViews { get { return _openedViews; } }
@@ -71,13 +82,46 @@ namespace FdtFrame
             host.Window = new Form { Text = viewName + " - FDT frame", ClientSize = host.View.Size };
             host.View.Dock = DockStyle.Fill;
             host.Window.Controls.Add(host.View);
+            host.IsEasySetupPage = viewName.EndsWith("EasySetup", StringComparison.Ordinal);
+            if (host.IsEasySetupPage)
+                host.AddNextButton();
             host.Window.FormClosing += host.WindowClosing;
             host.Dtm.Manager.CloseRequested += host.CloseRequested;
             host.Dtm.Manager.ItemChanged += host.ItemChanged;
             host.Window.Show();
             host.InvokeId = "invoke-" + (++_nextInvokeId);
+            if (host.IsEasySetupPage)
+                ((IResource)host.View).IsLaunchedFromEasySetUp();
             host.Initialized = ((IDtmActiveXControl)host.View).Init(host.InvokeId, FunctionCall, host.Dtm);
+            if (host.IsEasySetupPage && host.Initialized)
+                host.Dtm.NormalSequenceRequest("EasySetup_Upload", host.InvokeId);
             return host;
+        }
+
+        /// <summary>Adds the wizard's button bar: Next, and what the page answered.</summary>
+        private void AddNextButton()
+        {
+            Panel bar = new Panel { Dock = DockStyle.Bottom, Height = 36 };
+            Button next = new Button { Text = "Next", Width = 90, Dock = DockStyle.Right };
+            _nextStatus = new Label { Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleLeft };
+            next.Click += NextClicked;
+            bar.Controls.Add(_nextStatus);
+            bar.Controls.Add(next);
+            Window.Controls.Add(bar);
+            Window.ClientSize = new System.Drawing.Size(Window.ClientSize.Width, Window.ClientSize.Height + bar.Height);
+            View.BringToFront();
+        }
+
+        /// <summary>Asks the easy-setup page for the next page, as the wizard does on Next.</summary>
+        private void NextClicked(object sender, EventArgs e)
+        {
+            int index = 0;
+            bool last = false;
+            bool error = false;
+            ((IResource)View).NextClickedinEasySetup(ref index, ref last, ref error);
+            NextControlIndex = index;
+            IsLastControl = last;
+            _nextStatus.Text = error ? "The page reported an error" : last ? "Last page: the setup is complete" : "Next page: " + index;
         }
 
         #endregion

@@ -92,7 +92,10 @@ namespace DRAVEVIO.DTM500.Library
                     item.ItemType = itemType;
                 return item;
             }
-            item = new AppletItem { Handle = _items.Count + 1, Name = name, DataType = Device.Knows(name) ? Device.TypeOf(name) : type, ItemType = itemType };
+            // A device parameter is a device item whoever registers it first (the always view
+            // registers the unit codes as private items).
+            bool parameter = Device.Knows(name) && !name.StartsWith("&&", StringComparison.Ordinal);
+            item = new AppletItem { Handle = _items.Count + 1, Name = name, DataType = Device.Knows(name) ? Device.TypeOf(name) : type, ItemType = parameter && itemType == DTGSVItemType.Private ? DTGSVItemType.SVDD : itemType };
             item.Value = Device.Knows(name) ? Device.Read(name) : DefaultOf(type);
             _items.Add(item);
             _itemsByName.Add(name, item);
@@ -184,6 +187,12 @@ namespace DRAVEVIO.DTM500.Library
         internal static bool TryConvert(object value, DataTypeId type, out object converted)
         {
             converted = null;
+            if (value is int[])
+            {
+                // An object limit: the mask of the allowed choices, kept as it is.
+                converted = ((int[])value).Clone();
+                return true;
+            }
             try
             {
                 switch (type)
@@ -425,6 +434,7 @@ namespace DRAVEVIO.DTM500.Library
                     else
                         Download();
                     Device.Execute(name, this);
+                    FromDevice();
                     outcome = "Finished";
                 }
                 break;
@@ -450,6 +460,24 @@ namespace DRAVEVIO.DTM500.Library
                     item.Value = converted;
                 Notify(item, (int)TSViewEventReason.EVENT_UPLOAD);
             }
+        }
+
+        /// <summary>Takes the values the device changed by itself into their items: all first, then each is notified.</summary>
+        private void FromDevice()
+        {
+            List<AppletItem> taken = new List<AppletItem>();
+            foreach (string name in Device.TakeChanged())
+            {
+                AppletItem item = ByName(name);
+                object converted;
+                if (item != null && TryConvert(Device.Read(name), item.DataType, out converted))
+                {
+                    item.Value = converted;
+                    taken.Add(item);
+                }
+            }
+            foreach (AppletItem item in taken)
+                Notify(item, 0);
         }
 
         /// <summary>Copies the changed instance values to the device.</summary>

@@ -1,6 +1,7 @@
 // Stand-in for the FSx400 flowmeter itself: a table of parameter values (Device.txt beside this
 // assembly) that the sequences read and write, the enumerations the views list, the response
-// code each record gets, and the few actions a sequence asks of the device.
+// code each record gets, the few actions a sequence asks of the device, and the current limits
+// that the device converts when a unit code is written.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -16,10 +17,17 @@ namespace DRAVEVIO.DTM500.Library
         private readonly Dictionary<string, object> _values = new Dictionary<string, object>(StringComparer.Ordinal);
         private readonly Dictionary<string, string[]> _enums = new Dictionary<string, string[]>(StringComparer.Ordinal);
         private readonly Queue<int> _responses = new Queue<int>();
+        private readonly Dictionary<string, Dictionary<uint, float[]>> _units = new Dictionary<string, Dictionary<uint, float[]>>(StringComparer.Ordinal);
+        private readonly Dictionary<string, string[]> _limitObjects = new Dictionary<string, string[]>(StringComparer.Ordinal);
+        private readonly List<string> _changed = new List<string>();
 
         #endregion
 
-        /// <summary>Loads the device's table from a file of "name = value" lines; "enum NAME = a;b;c" lists an enumeration.</summary>
+        /// <summary>
+        /// Loads the device's table from a file of "name = value" lines; "enum NAME = a;b;c" lists an
+        /// enumeration, "unit UNITITEM = code:factor:offset;..." the conversions of a unit item's codes
+        /// and "limits UNITITEM = object;..." the objects whose current limits are in that unit.
+        /// </summary>
         public Device(string tableFile)
         {
             if (tableFile == null || !File.Exists(tableFile))
@@ -34,6 +42,10 @@ namespace DRAVEVIO.DTM500.Library
                 string text = line.Substring(equals + 1).Trim();
                 if (name.StartsWith("enum ", StringComparison.Ordinal))
                     _enums[name.Substring(5).Trim()] = text.Split(';');
+                else if (name.StartsWith("unit ", StringComparison.Ordinal))
+                    _units[name.Substring(5).Trim()] = ParseUnits(text);
+                else if (name.StartsWith("limits ", StringComparison.Ordinal))
+                    _limitObjects[name.Substring(7).Trim()] = text.Split(';');
                 else
                     _values[name] = Parse(text);
             }
@@ -60,10 +72,45 @@ namespace DRAVEVIO.DTM500.Library
             return _values.TryGetValue(name, out value) ? value : null;
         }
 
-        /// <summary>Writes a parameter in the device.</summary>
+        /// <summary>Writes a parameter in the device; a new unit code converts the current limits measured in it.</summary>
         public void Write(string name, object value)
         {
+            object old = Read(name);
             _values[name] = value;
+            Dictionary<uint, float[]> units;
+            string[] objects;
+            if (Equals(old, value) || !_units.TryGetValue(name, out units) || !_limitObjects.TryGetValue(name, out objects))
+                return;
+            float[] from;
+            float[] to;
+            if (!units.TryGetValue(Convert.ToUInt32(old, CultureInfo.InvariantCulture), out from) || !units.TryGetValue(Convert.ToUInt32(value, CultureInfo.InvariantCulture), out to))
+                return;
+            foreach (string objectName in objects)
+            {
+                foreach (string prefix in new[] { "&&CurrentLimitMin&&", "&&CurrentLimitMax&&" })
+                {
+                    if (!Knows(prefix + objectName))
+                        continue;
+                    float inBase = (Convert.ToSingle(Read(prefix + objectName), CultureInfo.InvariantCulture) - from[1]) / from[0];
+                    Set(prefix + objectName, inBase * to[0] + to[1]);
+                }
+            }
+        }
+
+        /// <summary>Sets a value the device changed by itself; the manager takes it into the items after the sequence.</summary>
+        private void Set(string name, object value)
+        {
+            _values[name] = value;
+            if (!_changed.Contains(name))
+                _changed.Add(name);
+        }
+
+        /// <summary>The names of the values the device changed by itself since the last call.</summary>
+        internal string[] TakeChanged()
+        {
+            string[] names = _changed.ToArray();
+            _changed.Clear();
+            return names;
         }
 
         /// <summary>The item type that fits a parameter's value.</summary>
@@ -80,6 +127,18 @@ namespace DRAVEVIO.DTM500.Library
         {
             string[] texts;
             return name != null && _enums.TryGetValue(name, out texts) ? texts : new string[0];
+        }
+
+        /// <summary>Parses "code:factor:offset;...": a value in the unit is the base value * factor + offset.</summary>
+        private static Dictionary<uint, float[]> ParseUnits(string text)
+        {
+            Dictionary<uint, float[]> units = new Dictionary<uint, float[]>();
+            foreach (string entry in text.Split(';'))
+            {
+                string[] parts = entry.Split(':');
+                units[uint.Parse(parts[0], CultureInfo.InvariantCulture)] = new[] { float.Parse(parts[1], CultureInfo.InvariantCulture), float.Parse(parts[2], CultureInfo.InvariantCulture) };
+            }
+            return units;
         }
 
         private static object Parse(string text)
@@ -112,6 +171,12 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>What the device does at the end of a sequence beside taking the written values.</summary>
         internal void Execute(string sequenceName, AppletItemManager manager)
         {
+            // The user's auto zero: a written request is taken and the adjustment reported done.
+            if (sequenceName == "StartUserAdjust" && Equals(Read("ElettronicServices_writeAutoZero"), 1u))
+            {
+                Set("ElettronicServices_writeAutoZero", 0u);
+                Set("ElettronicServices_autozeroStatus", 0u);
+            }
         }
 
         #endregion

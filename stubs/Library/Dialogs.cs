@@ -20,7 +20,7 @@ namespace DRAVEVIO.DTM500.Library
         }
 
         /// <summary>The one instance.</summary>
-        public static IDlg GetInstance { get { return _instance; } }
+        public static Dlg GetInstance { get { return _instance; } }
 
         /// <summary>Answers for the next message boxes, in order.</summary>
         public static Queue<DialogResult> Answers { get { return _answers; } }
