@@ -1,10 +1,8 @@
 using System;
-using ABB.DTM500.ItemHandler;
 using System.Windows.Forms;
 using System.Drawing;
-using ABB.DTM500.Common;
 using System.ComponentModel;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 
 namespace FSx400DTM
 {
@@ -17,41 +15,41 @@ namespace FSx400DTM
         private void InitializeComponent()
         {
             this.grpCommonCalculationSetting1 = new System.Windows.Forms.GroupBox();
-            this.cmbGasCompressFactorComputation1 = new ABB.DTM500.Library.DTGLblCmbUnit();
-            this.txtPressureLowerRange1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtTemperatureLowerRange1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.cmbMatrixSize1 = new ABB.DTM500.Library.DTGLblCmbUnit();
-            this.txtPressureUpperRange1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtTemperatureUpperRange1 = new ABB.DTM500.Library.DTGLabelTextUnit();
+            this.cmbGasCompressFactorComputation1 = new DRAVEVIO.DTM500.Library.DTGLblCmbUnit();
+            this.txtPressureLowerRange1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtTemperatureLowerRange1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.cmbMatrixSize1 = new DRAVEVIO.DTM500.Library.DTGLblCmbUnit();
+            this.txtPressureUpperRange1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtTemperatureUpperRange1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
             this.grpSepcificSettingforGERG88ISO1221231 = new System.Windows.Forms.GroupBox();
-            this.txtCalorificValue1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtCarbonDioxide1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtHydrogen1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.cmbReferenceConditions1 = new ABB.DTM500.Library.DTGLblCmbUnit();
-            this.txtStandardDenisty1 = new ABB.DTM500.Library.DTGLabelTextUnit();
+            this.txtCalorificValue1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtCarbonDioxide1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtHydrogen1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.cmbReferenceConditions1 = new DRAVEVIO.DTM500.Library.DTGLblCmbUnit();
+            this.txtStandardDenisty1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
             this.btnGenerateCompressFactors1 = new System.Windows.Forms.Button();
             this.grpSepcificSettingforAGA8ISO1221221 = new System.Windows.Forms.GroupBox();
-            this.txtMethane1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtNitrogen1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtCarbonDioxide2 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtEthane1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtPropane1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtCarbonMonoxide1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtHydrogen2 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtWater1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtOxygen1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtIsobutane1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtHidrogenSulfide1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtnButane1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtIsopentane1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtnPentane1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtnHexane1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtnHeptane1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtnOctane1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtnNonane1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtnDecane1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtHelium1 = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtArgon1 = new ABB.DTM500.Library.DTGLabelTextUnit();
+            this.txtMethane1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtNitrogen1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtCarbonDioxide2 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtEthane1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtPropane1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtCarbonMonoxide1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtHydrogen2 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtWater1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtOxygen1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtIsobutane1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtHidrogenSulfide1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtnButane1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtIsopentane1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtnPentane1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtnHexane1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtnHeptane1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtnOctane1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtnNonane1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtnDecane1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtHelium1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtArgon1 = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
             this.btnGenerateCompressFactors2 = new System.Windows.Forms.Button();
             this.grpCommonCalculationSetting1.SuspendLayout();
             this.grpSepcificSettingforGERG88ISO1221231.SuspendLayout();
@@ -110,7 +108,7 @@ namespace FSx400DTM
             this.cmbGasCompressFactorComputation1.SelectedIndex = -1;
             this.cmbGasCompressFactorComputation1.SelectedItem = null;
             this.cmbGasCompressFactorComputation1.SelectedValue = null;
-            this.cmbGasCompressFactorComputation1.SetIcon = ABB.DTM500.Library.ComboParameterIcon.Diagnostic;
+            this.cmbGasCompressFactorComputation1.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Diagnostic;
             this.cmbGasCompressFactorComputation1.ShowIcon = true;
             this.cmbGasCompressFactorComputation1.Size = new System.Drawing.Size(576, 21);
             this.cmbGasCompressFactorComputation1.Sorted = false;
@@ -159,7 +157,7 @@ namespace FSx400DTM
             this.txtPressureLowerRange1.RegisterStatusText = false;
             this.txtPressureLowerRange1.RegisterStatusUnit = false;
             this.txtPressureLowerRange1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtPressureLowerRange1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtPressureLowerRange1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtPressureLowerRange1.SetPrecision = -1;
             this.txtPressureLowerRange1.ShowIcon = true;
             this.txtPressureLowerRange1.Size = new System.Drawing.Size(437, 20);
@@ -212,7 +210,7 @@ namespace FSx400DTM
             this.txtTemperatureLowerRange1.RegisterStatusText = false;
             this.txtTemperatureLowerRange1.RegisterStatusUnit = false;
             this.txtTemperatureLowerRange1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtTemperatureLowerRange1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtTemperatureLowerRange1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtTemperatureLowerRange1.SetPrecision = -1;
             this.txtTemperatureLowerRange1.ShowIcon = true;
             this.txtTemperatureLowerRange1.Size = new System.Drawing.Size(437, 20);
@@ -267,7 +265,7 @@ namespace FSx400DTM
             this.cmbMatrixSize1.SelectedIndex = -1;
             this.cmbMatrixSize1.SelectedItem = null;
             this.cmbMatrixSize1.SelectedValue = null;
-            this.cmbMatrixSize1.SetIcon = ABB.DTM500.Library.ComboParameterIcon.Diagnostic;
+            this.cmbMatrixSize1.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Diagnostic;
             this.cmbMatrixSize1.ShowIcon = true;
             this.cmbMatrixSize1.Size = new System.Drawing.Size(425, 21);
             this.cmbMatrixSize1.Sorted = false;
@@ -316,7 +314,7 @@ namespace FSx400DTM
             this.txtPressureUpperRange1.RegisterStatusText = false;
             this.txtPressureUpperRange1.RegisterStatusUnit = false;
             this.txtPressureUpperRange1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtPressureUpperRange1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtPressureUpperRange1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtPressureUpperRange1.SetPrecision = -1;
             this.txtPressureUpperRange1.ShowIcon = true;
             this.txtPressureUpperRange1.Size = new System.Drawing.Size(308, 20);
@@ -369,7 +367,7 @@ namespace FSx400DTM
             this.txtTemperatureUpperRange1.RegisterStatusText = false;
             this.txtTemperatureUpperRange1.RegisterStatusUnit = false;
             this.txtTemperatureUpperRange1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtTemperatureUpperRange1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtTemperatureUpperRange1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtTemperatureUpperRange1.SetPrecision = -1;
             this.txtTemperatureUpperRange1.ShowIcon = true;
             this.txtTemperatureUpperRange1.Size = new System.Drawing.Size(306, 20);
@@ -437,7 +435,7 @@ namespace FSx400DTM
             this.txtCalorificValue1.RegisterStatusText = false;
             this.txtCalorificValue1.RegisterStatusUnit = false;
             this.txtCalorificValue1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtCalorificValue1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtCalorificValue1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtCalorificValue1.SetPrecision = -1;
             this.txtCalorificValue1.ShowIcon = true;
             this.txtCalorificValue1.Size = new System.Drawing.Size(487, 20);
@@ -490,7 +488,7 @@ namespace FSx400DTM
             this.txtCarbonDioxide1.RegisterStatusText = false;
             this.txtCarbonDioxide1.RegisterStatusUnit = false;
             this.txtCarbonDioxide1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtCarbonDioxide1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtCarbonDioxide1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtCarbonDioxide1.SetPrecision = -1;
             this.txtCarbonDioxide1.ShowIcon = true;
             this.txtCarbonDioxide1.Size = new System.Drawing.Size(402, 20);
@@ -543,7 +541,7 @@ namespace FSx400DTM
             this.txtHydrogen1.RegisterStatusText = false;
             this.txtHydrogen1.RegisterStatusUnit = false;
             this.txtHydrogen1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtHydrogen1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtHydrogen1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtHydrogen1.SetPrecision = -1;
             this.txtHydrogen1.ShowIcon = true;
             this.txtHydrogen1.Size = new System.Drawing.Size(403, 20);
@@ -598,7 +596,7 @@ namespace FSx400DTM
             this.cmbReferenceConditions1.SelectedIndex = -1;
             this.cmbReferenceConditions1.SelectedItem = null;
             this.cmbReferenceConditions1.SelectedValue = null;
-            this.cmbReferenceConditions1.SetIcon = ABB.DTM500.Library.ComboParameterIcon.Diagnostic;
+            this.cmbReferenceConditions1.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.Diagnostic;
             this.cmbReferenceConditions1.ShowIcon = true;
             this.cmbReferenceConditions1.Size = new System.Drawing.Size(575, 21);
             this.cmbReferenceConditions1.Sorted = false;
@@ -647,7 +645,7 @@ namespace FSx400DTM
             this.txtStandardDenisty1.RegisterStatusText = false;
             this.txtStandardDenisty1.RegisterStatusUnit = false;
             this.txtStandardDenisty1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtStandardDenisty1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtStandardDenisty1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtStandardDenisty1.SetPrecision = -1;
             this.txtStandardDenisty1.ShowIcon = true;
             this.txtStandardDenisty1.Size = new System.Drawing.Size(403, 20);
@@ -740,7 +738,7 @@ namespace FSx400DTM
             this.txtMethane1.RegisterStatusText = false;
             this.txtMethane1.RegisterStatusUnit = false;
             this.txtMethane1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtMethane1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtMethane1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtMethane1.SetPrecision = 4;
             this.txtMethane1.ShowIcon = true;
             this.txtMethane1.Size = new System.Drawing.Size(213, 20);
@@ -793,7 +791,7 @@ namespace FSx400DTM
             this.txtNitrogen1.RegisterStatusText = false;
             this.txtNitrogen1.RegisterStatusUnit = false;
             this.txtNitrogen1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtNitrogen1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtNitrogen1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtNitrogen1.SetPrecision = 4;
             this.txtNitrogen1.ShowIcon = true;
             this.txtNitrogen1.Size = new System.Drawing.Size(213, 20);
@@ -846,7 +844,7 @@ namespace FSx400DTM
             this.txtCarbonDioxide2.RegisterStatusText = false;
             this.txtCarbonDioxide2.RegisterStatusUnit = false;
             this.txtCarbonDioxide2.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtCarbonDioxide2.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtCarbonDioxide2.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtCarbonDioxide2.SetPrecision = 4;
             this.txtCarbonDioxide2.ShowIcon = true;
             this.txtCarbonDioxide2.Size = new System.Drawing.Size(211, 20);
@@ -899,7 +897,7 @@ namespace FSx400DTM
             this.txtEthane1.RegisterStatusText = false;
             this.txtEthane1.RegisterStatusUnit = false;
             this.txtEthane1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtEthane1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtEthane1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtEthane1.SetPrecision = 4;
             this.txtEthane1.ShowIcon = true;
             this.txtEthane1.Size = new System.Drawing.Size(212, 20);
@@ -952,7 +950,7 @@ namespace FSx400DTM
             this.txtPropane1.RegisterStatusText = false;
             this.txtPropane1.RegisterStatusUnit = false;
             this.txtPropane1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtPropane1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtPropane1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtPropane1.SetPrecision = 4;
             this.txtPropane1.ShowIcon = true;
             this.txtPropane1.Size = new System.Drawing.Size(213, 20);
@@ -1005,7 +1003,7 @@ namespace FSx400DTM
             this.txtCarbonMonoxide1.RegisterStatusText = false;
             this.txtCarbonMonoxide1.RegisterStatusUnit = false;
             this.txtCarbonMonoxide1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtCarbonMonoxide1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtCarbonMonoxide1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtCarbonMonoxide1.SetPrecision = 4;
             this.txtCarbonMonoxide1.ShowIcon = true;
             this.txtCarbonMonoxide1.Size = new System.Drawing.Size(202, 20);
@@ -1058,7 +1056,7 @@ namespace FSx400DTM
             this.txtHydrogen2.RegisterStatusText = false;
             this.txtHydrogen2.RegisterStatusUnit = false;
             this.txtHydrogen2.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtHydrogen2.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtHydrogen2.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtHydrogen2.SetPrecision = 4;
             this.txtHydrogen2.ShowIcon = true;
             this.txtHydrogen2.Size = new System.Drawing.Size(203, 20);
@@ -1111,7 +1109,7 @@ namespace FSx400DTM
             this.txtWater1.RegisterStatusText = false;
             this.txtWater1.RegisterStatusUnit = false;
             this.txtWater1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtWater1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtWater1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtWater1.SetPrecision = 4;
             this.txtWater1.ShowIcon = true;
             this.txtWater1.Size = new System.Drawing.Size(212, 20);
@@ -1164,7 +1162,7 @@ namespace FSx400DTM
             this.txtOxygen1.RegisterStatusText = false;
             this.txtOxygen1.RegisterStatusUnit = false;
             this.txtOxygen1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtOxygen1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtOxygen1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtOxygen1.SetPrecision = 4;
             this.txtOxygen1.ShowIcon = true;
             this.txtOxygen1.Size = new System.Drawing.Size(202, 20);
@@ -1217,7 +1215,7 @@ namespace FSx400DTM
             this.txtIsobutane1.RegisterStatusText = false;
             this.txtIsobutane1.RegisterStatusUnit = false;
             this.txtIsobutane1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtIsobutane1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtIsobutane1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtIsobutane1.SetPrecision = 4;
             this.txtIsobutane1.ShowIcon = true;
             this.txtIsobutane1.Size = new System.Drawing.Size(202, 20);
@@ -1270,7 +1268,7 @@ namespace FSx400DTM
             this.txtHidrogenSulfide1.RegisterStatusText = false;
             this.txtHidrogenSulfide1.RegisterStatusUnit = false;
             this.txtHidrogenSulfide1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtHidrogenSulfide1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtHidrogenSulfide1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtHidrogenSulfide1.SetPrecision = 4;
             this.txtHidrogenSulfide1.ShowIcon = true;
             this.txtHidrogenSulfide1.Size = new System.Drawing.Size(211, 20);
@@ -1323,7 +1321,7 @@ namespace FSx400DTM
             this.txtnButane1.RegisterStatusText = false;
             this.txtnButane1.RegisterStatusUnit = false;
             this.txtnButane1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtnButane1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtnButane1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtnButane1.SetPrecision = 4;
             this.txtnButane1.ShowIcon = true;
             this.txtnButane1.Size = new System.Drawing.Size(202, 20);
@@ -1376,7 +1374,7 @@ namespace FSx400DTM
             this.txtIsopentane1.RegisterStatusText = false;
             this.txtIsopentane1.RegisterStatusUnit = false;
             this.txtIsopentane1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtIsopentane1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtIsopentane1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtIsopentane1.SetPrecision = 4;
             this.txtIsopentane1.ShowIcon = true;
             this.txtIsopentane1.Size = new System.Drawing.Size(203, 20);
@@ -1429,7 +1427,7 @@ namespace FSx400DTM
             this.txtnPentane1.RegisterStatusText = false;
             this.txtnPentane1.RegisterStatusUnit = false;
             this.txtnPentane1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtnPentane1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtnPentane1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtnPentane1.SetPrecision = 4;
             this.txtnPentane1.ShowIcon = true;
             this.txtnPentane1.Size = new System.Drawing.Size(202, 20);
@@ -1482,7 +1480,7 @@ namespace FSx400DTM
             this.txtnHexane1.RegisterStatusText = false;
             this.txtnHexane1.RegisterStatusUnit = false;
             this.txtnHexane1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtnHexane1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtnHexane1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtnHexane1.SetPrecision = 4;
             this.txtnHexane1.ShowIcon = true;
             this.txtnHexane1.Size = new System.Drawing.Size(192, 20);
@@ -1535,7 +1533,7 @@ namespace FSx400DTM
             this.txtnHeptane1.RegisterStatusText = false;
             this.txtnHeptane1.RegisterStatusUnit = false;
             this.txtnHeptane1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtnHeptane1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtnHeptane1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtnHeptane1.SetPrecision = 4;
             this.txtnHeptane1.ShowIcon = true;
             this.txtnHeptane1.Size = new System.Drawing.Size(193, 20);
@@ -1588,7 +1586,7 @@ namespace FSx400DTM
             this.txtnOctane1.RegisterStatusText = false;
             this.txtnOctane1.RegisterStatusUnit = false;
             this.txtnOctane1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtnOctane1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtnOctane1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtnOctane1.SetPrecision = 4;
             this.txtnOctane1.ShowIcon = true;
             this.txtnOctane1.Size = new System.Drawing.Size(192, 20);
@@ -1641,7 +1639,7 @@ namespace FSx400DTM
             this.txtnNonane1.RegisterStatusText = false;
             this.txtnNonane1.RegisterStatusUnit = false;
             this.txtnNonane1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtnNonane1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtnNonane1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtnNonane1.SetPrecision = 4;
             this.txtnNonane1.ShowIcon = true;
             this.txtnNonane1.Size = new System.Drawing.Size(192, 20);
@@ -1694,7 +1692,7 @@ namespace FSx400DTM
             this.txtnDecane1.RegisterStatusText = false;
             this.txtnDecane1.RegisterStatusUnit = false;
             this.txtnDecane1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtnDecane1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtnDecane1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtnDecane1.SetPrecision = 4;
             this.txtnDecane1.ShowIcon = true;
             this.txtnDecane1.Size = new System.Drawing.Size(192, 20);
@@ -1747,7 +1745,7 @@ namespace FSx400DTM
             this.txtHelium1.RegisterStatusText = false;
             this.txtHelium1.RegisterStatusUnit = false;
             this.txtHelium1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtHelium1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtHelium1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtHelium1.SetPrecision = 4;
             this.txtHelium1.ShowIcon = true;
             this.txtHelium1.Size = new System.Drawing.Size(192, 20);
@@ -1800,7 +1798,7 @@ namespace FSx400DTM
             this.txtArgon1.RegisterStatusText = false;
             this.txtArgon1.RegisterStatusUnit = false;
             this.txtArgon1.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtArgon1.SetIcon = ABB.DTM500.Library.ParameterIcon.Diagnostic;
+            this.txtArgon1.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.Diagnostic;
             this.txtArgon1.SetPrecision = 4;
             this.txtArgon1.ShowIcon = true;
             this.txtArgon1.Size = new System.Drawing.Size(192, 20);

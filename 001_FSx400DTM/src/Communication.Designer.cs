@@ -29,11 +29,11 @@ namespace FSx400DTM
         private void InitializeComponent()
         {
             this.grpProfibus = new System.Windows.Forms.GroupBox();
-            this.txtDate = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtMessage = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.cmbIdentNr = new ABB.DTM500.Library.DTGLblCmbUnit();
-            this.txtTag = new ABB.DTM500.Library.DTGLabelTextUnit();
-            this.txtDescription = new ABB.DTM500.Library.DTGLabelTextUnit();
+            this.txtDate = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtMessage = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.cmbIdentNr = new DRAVEVIO.DTM500.Library.DTGLblCmbUnit();
+            this.txtTag = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
+            this.txtDescription = new DRAVEVIO.DTM500.Library.DTGLabelTextUnit();
             this.btnSubmit = new System.Windows.Forms.Button();
             this.grpProfibus.SuspendLayout();
             this.SuspendLayout();
@@ -88,7 +88,7 @@ namespace FSx400DTM
             this.txtDate.RegisterStatusText = false;
             this.txtDate.RegisterStatusUnit = false;
             this.txtDate.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtDate.SetIcon = ABB.DTM500.Library.ParameterIcon.NA;
+            this.txtDate.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.NA;
             this.txtDate.SetPrecision = -1;
             this.txtDate.ShowIcon = true;
             this.txtDate.Size = new System.Drawing.Size(312, 20);
@@ -141,7 +141,7 @@ namespace FSx400DTM
             this.txtMessage.RegisterStatusText = false;
             this.txtMessage.RegisterStatusUnit = false;
             this.txtMessage.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtMessage.SetIcon = ABB.DTM500.Library.ParameterIcon.NA;
+            this.txtMessage.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.NA;
             this.txtMessage.SetPrecision = -1;
             this.txtMessage.ShowIcon = true;
             this.txtMessage.Size = new System.Drawing.Size(312, 20);
@@ -196,7 +196,7 @@ namespace FSx400DTM
             this.cmbIdentNr.SelectedIndex = -1;
             this.cmbIdentNr.SelectedItem = null;
             this.cmbIdentNr.SelectedValue = null;
-            this.cmbIdentNr.SetIcon = ABB.DTM500.Library.ComboParameterIcon.NA;
+            this.cmbIdentNr.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.NA;
             this.cmbIdentNr.ShowIcon = true;
             this.cmbIdentNr.Size = new System.Drawing.Size(319, 21);
             this.cmbIdentNr.Sorted = false;
@@ -245,7 +245,7 @@ namespace FSx400DTM
             this.txtTag.RegisterStatusText = false;
             this.txtTag.RegisterStatusUnit = false;
             this.txtTag.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtTag.SetIcon = ABB.DTM500.Library.ParameterIcon.NA;
+            this.txtTag.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.NA;
             this.txtTag.SetPrecision = -1;
             this.txtTag.ShowIcon = true;
             this.txtTag.Size = new System.Drawing.Size(312, 20);
@@ -298,7 +298,7 @@ namespace FSx400DTM
             this.txtDescription.RegisterStatusText = false;
             this.txtDescription.RegisterStatusUnit = false;
             this.txtDescription.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.txtDescription.SetIcon = ABB.DTM500.Library.ParameterIcon.NA;
+            this.txtDescription.SetIcon = DRAVEVIO.DTM500.Library.ParameterIcon.NA;
             this.txtDescription.SetPrecision = -1;
             this.txtDescription.ShowIcon = true;
             this.txtDescription.Size = new System.Drawing.Size(312, 20);
@@ -343,11 +343,11 @@ namespace FSx400DTM
         #endregion
 
         private System.Windows.Forms.GroupBox grpProfibus;
-        private ABB.DTM500.Library.DTGLabelTextUnit txtDescription;
-        private ABB.DTM500.Library.DTGLabelTextUnit txtTag;
-        private ABB.DTM500.Library.DTGLblCmbUnit cmbIdentNr;
-        private ABB.DTM500.Library.DTGLabelTextUnit txtDate;
-        private ABB.DTM500.Library.DTGLabelTextUnit txtMessage;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtDescription;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtTag;
+        private DRAVEVIO.DTM500.Library.DTGLblCmbUnit cmbIdentNr;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtDate;
+        private DRAVEVIO.DTM500.Library.DTGLabelTextUnit txtMessage;
         private System.Windows.Forms.Button btnSubmit;
     }
 }

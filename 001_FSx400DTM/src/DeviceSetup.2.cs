@@ -42,7 +42,7 @@ namespace FSx400DTM
             dt.Rows.Add(new[] { "", "Unit Qnv", DTMHelper.ObjAlwaysView.LoadResString(DTGHelper.FncStringValFromEnmString(ref sa, DTMHelper.GetUIntObjectValue("MVMeasurement_QnUnitCode"))) });
             dt.Rows.Add(new[] { "Damping", "", "" });
             dt.Rows.Add(new[] { "", "Damping Qv", DTMHelper.GetFloatObjectValue("SVMeasurement_QvDampingTime") + "sec" });
-            dt.Rows.Add(new[] { "", "Damping Qm", DTMHelper.GetFloatObjectValue("SVMeasurement_QvDampingTime") + "sec" });
+            dt.Rows.Add(new[] { "", "Damping Qm", DTMHelper.GetFloatObjectValue("MVMeasurement_QmDampingTime") + "sec" });
             // Medium type 1 adds the two partial damping rows. Type 2 drops the Qn damping row.
             // Any other value keeps Qn and omits the partial rows.
             var imediumtype = DTMHelper.GetUIntObjectValue("SVMeasurement_MediumType");
@@ -125,7 +125,7 @@ namespace FSx400DTM
                 }
                 sa = DTMHelper.objSvItems.FncEnumFromDdm2String("ENUM_PRESSURE");
                 dt.Rows.Add(new[] { "", "Pressure(a)", DTMHelper.GetFloatObjectValue("Mapper_dvPressureObj_value") + " " + DTMHelper.ObjAlwaysView.LoadResString(DTGHelper.FncStringValFromEnmString(ref sa, DTMHelper.GetUIntObjectValue("Mapper_dvPressureUnitCode"))) });
-                dt.Rows.Add(new[] { "", "Mapper_dvContent_100", DTMHelper.GetFloatObjectValue("Mapper_dvPressureObj_value") + "%" });
+                dt.Rows.Add(new[] { "", "Gas Content", DTMHelper.GetFloatObjectValue("Mapper_dvContent_100") + "%" });
             }
             else if (_coordinatorOperatingMode == 2)
             {

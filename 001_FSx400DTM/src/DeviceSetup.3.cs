@@ -2,12 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Jigfdt.fdt100;
-using DTGMenuStateManager;
 using DRAVEVIO.DTM500.Library;
-using DRAVEVIO.DTM500.ResourceServer;
-using DRAVEVIO.DTM500.ItemManager;
-using ABBDTMFSx400PASAV;
 
 namespace FSx400DTM
 {

@@ -2,7 +2,6 @@ using DRAVEVIO.DTM500.Library;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 
 namespace FSx400DTM

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Globalization;
 using DRAVEVIO.DTM500.Library;
 
-using Jigfdt.FDTIntf;
 using FSx400SAV;
 
 namespace FSx400DTM
@@ -189,9 +188,9 @@ namespace FSx400DTM
                     }
                     break;
                 
-                case "MVMeasurement_LiquidCorrection":
+                case "MVMeasurement_liquidCorrection":
                     {
-                        _mVMeasurementliquidCorrection = Convert.ToUInt32(_objDtgItems.GetItemCurrentValue("MVMeasurement_LiquidCorrection"), ObjCurrentCulture.NumberFormat);
+                        _mVMeasurementliquidCorrection = Convert.ToUInt32(_objDtgItems.GetItemCurrentValue("MVMeasurement_liquidCorrection"), ObjCurrentCulture.NumberFormat);
                         if (this.InvokeRequired)
                         {
                             this.BeginInvoke(new MethodInvoker(SetRules));
@@ -356,7 +355,7 @@ namespace FSx400DTM
                 DebugTrace.LogError("FSX400 PA", "Failed to Register SVD Object Coordinator_operatingMode");
 
             //Medium Correction Selection
-            if (_objDtgItems.Register(DataTypeId.Uint16, "MVMeasurement_LiquidCorrection", false, DTGSVItemType.SVD) == null)
+            if (_objDtgItems.Register(DataTypeId.Uint16, "MVMeasurement_liquidCorrection", false, DTGSVItemType.SVD) == null)
                 DebugTrace.LogError("FSX400 PA", "Failed to Register SVD Object MVMeasurement_LiquidCorrection");
             //Gas Density Selection
             if (_objDtgItems.Register(DataTypeId.Uint16, "MVMeasurement_gasDensitySelection", false, DTGSVItemType.SVD) == null)

@@ -4,10 +4,6 @@ namespace FSx400DTM
 
     using System.Windows.Forms;
     using DRAVEVIO.DTM500.Library;
-    using DRAVEVIO.DTM500.Library.Manager;
-    using DRAVEVIO.DTM500.Library.Manager.ItemManager;
-    using DRAVEVIO.DTM500.Library.DTGResourceServer;
-    using DRAVEVIO.DTM500.Controls.GUI;
 
     #endregion
 

@@ -8,22 +8,6 @@ namespace FSx400DTM
 
 	public partial class GasCompressFactor : UserControl, IView
 	{
-		/// <summary>
-		/// Pressure fields are disabled, so only the dtgLTUT1P factor fields take input.
-		/// </summary>
-		private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLTUP5;
-		private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLTUP6;
-		private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLTUP7;
-		private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLTUP8;
-		private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLTUP9;
-		private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLTUT1P1;
-		private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLTUT1P2;
-		private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLTUT1P3;
-		private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLTUT1P4;
-		private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLTUT1P5;
-		private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLTUT1P6;
-		private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLTUT1P7;
-		private DRAVEVIO.DTM500.Library.DTGLabelTextUnit dtgLTUT1P8;
 
 		/// <summary>
 		/// Field digits run one above the bound array index, so dtgLTUT1P8 binds

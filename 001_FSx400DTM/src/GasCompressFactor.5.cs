@@ -271,7 +271,7 @@ namespace FSx400DTM
             this.label4.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.label4.Location = new System.Drawing.Point(0, 62);
             this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(32767, 2);
+            this.label4.Size = new System.Drawing.Size(515, 2);
             this.label4.TabIndex = 79;
             //
             // dtgLabelTextUnit5

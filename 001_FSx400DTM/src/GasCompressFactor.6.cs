@@ -5,9 +5,6 @@ using System.Drawing;
 using System.Resources;
 
 using DRAVEVIO.DTM500.Library;
-using ItemCtrlHandler;
-using DTMDisp.FBDTMFSx400;
-using DRAVEVIO.Helper;
 namespace FSx400DTM
 {
     /// <summary>
@@ -561,7 +558,7 @@ namespace FSx400DTM
             this.label6.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.label6.Location = new System.Drawing.Point(0, 62);
             this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(32767, 2);
+            this.label6.Size = new System.Drawing.Size(504, 2);
             this.label6.TabIndex = 79;
             // 
             // dtgLabelTextUnit20

@@ -292,7 +292,7 @@ namespace FSx400DTM
             this.label1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.label1.Location = new System.Drawing.Point(0, 62);
             this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(32767, 2);
+            this.label1.Size = new System.Drawing.Size(944, 2);
             this.label1.TabIndex = 79;
             // 
             // dtgLTUT7P9

@@ -24,28 +24,6 @@ namespace FSx400DTM
 		#endregion NameSpaces
 
 
-		/// <summary>
-		/// Caller of a save operation
-		/// </summary>
-		enum EnumCaller
-		{
-			/// <summary>
-			/// invalid datamodified
-			/// </summary>
-			InvalidDateModified,
-			/// <summary>
-			/// apply button
-			/// </summary>
-			Apply,
-			/// <summary>
-			/// Close GUI
-			/// </summary>
-            Close_gui,
-            /// <summary>
-            /// OK Button
-            /// </summary>
-            OK
-		}
 
 		/// <summary>
 		/// Parameterize view of the DTM.
@@ -465,7 +443,7 @@ namespace FSx400DTM
 					if (result != GeneralCodes.SUCCESS) return false;
 					_strInvokeID = invokeId;
                     DTMHelper.ObjDlg = _objDlg;
-                    DTMHelper.ObjSvItems = _svItems;
+                    DTMHelper.objSvItems = _svItems;
                     DTMHelper.AppletItemManager = _objAppManager;
                     DTMHelper.LoadResourceStrings(ref _paraOverview, _objAlwaysView);
                     // UI construction must run on the control's thread. Events are registered
@@ -474,6 +452,8 @@ namespace FSx400DTM
 						BeginInvoke(new MethodInvoker(InvokeRequiredCheckNeededMethods));
 					else InvokeRequiredCheckNeededMethods();
 					RegisterEvent();
+					// The parameters are read from the device once the view and its pages stand.
+					_objAlwaysView.StartSequence("Parameterize_Upload", false);
 					return true;
 				}
 				catch (NullReferenceException)
@@ -1705,7 +1685,6 @@ namespace FSx400DTM
                     gasCompressFactor1.LoadvaluesforAppId(ref dt);
                 }
                 LoadvaluesforAppId(ctrSensor1, ref dt);
-                ctrDeviceSetup1.LoadvaluesforAppId(ref dt);
                 LoadvaluesforAppId(ctrTransmittor1,ref dt);
                 displaySetting1.LoadvaluesforAppId(ref dt,_objAlwaysView);
                 LoadvaluesforAppId(communication1, ref dt);
@@ -1782,7 +1761,7 @@ namespace FSx400DTM
 			private Sensor ctrSensor1;
 			private Transmittor ctrTransmittor1;
 			private DeviceSetup ctrDeviceSetup1;
-			private IOSettings ctrIOSettings1;
+			private IOSettingsEasySetup ctrIOSettings1;
 			private DisplaySetting displaySetting1;
 			private Communication communication1;
 			private GasCompressFactor gasCompressFactor1;
@@ -1832,7 +1811,7 @@ namespace FSx400DTM
 				ctrSensor1 = new Sensor();
 				ctrTransmittor1 = new Transmittor();
 				ctrDeviceSetup1 = new DeviceSetup();
-				ctrIOSettings1 = new IOSettings();
+				ctrIOSettings1 = new IOSettingsEasySetup();
 				dtgStatusBar1 = new DTGStatusBar();
 				splitContainer1.Panel1.SuspendLayout();
 				splitContainer1.Panel2.SuspendLayout();
@@ -1925,9 +1904,6 @@ namespace FSx400DTM
 				dtgHeaderBar1.VisibleButtonTrend = false;
 				dtgHeaderBar1.VisibleSepratorFirst = false;
 				dtgHeaderBar1.VisibleSepratorSecond = false;
-				dtgHeaderBar1.DataBaseButtonClick += OnDBClicked;
-				dtgHeaderBar1.DeviceButtonClick += OnDVCClicked;
-				dtgHeaderBar1.HelpButtonClick += dtgHeaderBar1_HelpButtonClick;
 				dtgHeaderBar1.ToDeviceButtonClick += dtgHeaderBar1_ToDeviceButtonClick;
 				dtgHeaderBar1.FromDeviceClick += dtgHeaderBar1_FromDeviceClick;
 				dtgHeaderBar1.HideNavClick += dtgHeaderBar1_NavigationClick;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
-using DTGBus;
 namespace FSx400DTM
 {
     public partial class Transmittor : UserControl

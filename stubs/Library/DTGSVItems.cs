@@ -55,6 +55,13 @@ namespace DRAVEVIO.DTM500.Library
             return new DTGSVItem(item);
         }
 
+        /// <summary>Takes the view's registration at an item back.</summary>
+        public void UnRegister(DTGSVItem item)
+        {
+            if (item != null)
+                _manager.fncUnRegisterViewAtAppletItem(ViewHandle, item.ItemHandle);
+        }
+
         /// <summary>Registers the view at the frame's private items.</summary>
         public bool RegisterFDTItems()
         {

@@ -112,6 +112,14 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>What the device does at the end of a sequence beside taking the written values.</summary>
         internal void Execute(string sequenceName, AppletItemManager manager)
         {
+            if (sequenceName == "StartUserAdjust")
+            {
+                // The zero adjustment succeeds; its status (0: executed OK) is reported back.
+                Write("ElettronicServices_autozeroStatus", 0u);
+                AppletItem status = manager.ByName("ElettronicServices_autozeroStatus");
+                if (status != null)
+                    manager.Put(status, 0u, 0);
+            }
         }
 
         #endregion

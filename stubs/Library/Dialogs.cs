@@ -20,7 +20,7 @@ namespace DRAVEVIO.DTM500.Library
         }
 
         /// <summary>The one instance.</summary>
-        public static IDlg GetInstance { get { return _instance; } }
+        public static Dlg GetInstance { get { return _instance; } }
 
         /// <summary>Answers for the next message boxes, in order.</summary>
         public static Queue<DialogResult> Answers { get { return _answers; } }
@@ -50,6 +50,12 @@ namespace DRAVEVIO.DTM500.Library
             if (Interactive)
                 return MessageBox.Show(text, caption, buttons, icon, defaultButton, options);
             return DefaultAnswer(buttons, defaultButton);
+        }
+
+        /// <summary>Shows a message box without caption, with the first button as default.</summary>
+        public DialogResult DTGMessageBox(string text, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            return DTGMessageBox(text, buttons, icon, MessageBoxDefaultButton.Button1, 0, string.Empty, string.Empty, 0);
         }
 
         /// <summary>Shows an error message.</summary>

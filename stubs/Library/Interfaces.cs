@@ -99,6 +99,7 @@ namespace DRAVEVIO.DTM500.Library
     public interface IDlg
     {
         DialogResult DTGMessageBox(string text, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton, MessageBoxOptions options, string caption, string helpFile, int helpId);
+        DialogResult DTGMessageBox(string text, MessageBoxButtons buttons, MessageBoxIcon icon);
         void DTGErrorMsg(string caption, SeverityLevel level, string text);
         IAppletItemManager AppletItemMngRef { set; }
         string GetInstallationRoot { get; }

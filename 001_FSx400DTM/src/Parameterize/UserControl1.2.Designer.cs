@@ -2,8 +2,6 @@ namespace FSx400DTM.Src.Parameterize
 {
     using Telerik.WinControls;
     using System.Windows.Forms;
-    using DigitalTag;
-    using DTGResourceServer;
 
     public partial class UserControl1 : System.Windows.Forms.UserControl
     {
