@@ -57,15 +57,6 @@ namespace FSx400.Tests
             Ui.Pump();
         }
 
-        /// <summary>Clicks a link of the overview page as a person does.</summary>
-        private void ClickLink(string text)
-        {
-            LinkLabel link = Find<Control>("overview1").Controls.OfType<LinkLabel>().Single(l => l.Text == text);
-            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
-            Ui.Pump();
-        }
-
         /// <summary>Releases the mouse over a node of the navigation tree.</summary>
         private void ClickNode(string text)
         {
@@ -95,7 +86,7 @@ namespace FSx400.Tests
             Assert.True(Find<Control>("ctrSensor1").Visible);
             Assert.False(Find<Control>("overview1").Visible);
 
-            ClickLink("Display Setting");
+            Ui.ClickLink(_host.View, "Display Setting");
             Assert.True(Find<Control>("displaySetting1").Visible);
             Assert.False(Find<Control>("ctrSensor1").Visible);
         }
@@ -203,7 +194,7 @@ namespace FSx400.Tests
         [Fact]
         public void Print_builds_the_report_with_each_page_once_and_its_html()
         {
-            ClickLink("Print");
+            Ui.ClickLink(_host.View, "Print");
 
             FieldInfo field = _host.View.GetType().GetField("dt", BindingFlags.Instance | BindingFlags.NonPublic);
             DataTable report = (DataTable)field.GetValue(_host.View);

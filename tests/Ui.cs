@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace FSx400.Tests
@@ -20,6 +21,26 @@ namespace FSx400.Tests
             Button button = Buttons(root).Single(b => b.Text == text && b.Visible);
             button.PerformClick();
             Pump();
+        }
+
+        /// <summary>Clicks the link with that text under a root.</summary>
+        internal static void ClickLink(Control root, string text)
+        {
+            LinkLabel link = All(root).OfType<LinkLabel>().Single(l => l.Text == text);
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+            Pump();
+        }
+
+        /// <summary>Every control under a root.</summary>
+        internal static System.Collections.Generic.IEnumerable<Control> All(Control root)
+        {
+            foreach (Control child in root.Controls)
+            {
+                yield return child;
+                foreach (Control inner in All(child))
+                    yield return inner;
+            }
         }
 
         /// <summary>Runs the messages waiting for the windows (BeginInvoke, closing).</summary>

@@ -477,12 +477,16 @@ namespace FSx400DTM
 			switch (affectedObjectName)
 			{
 				case "MVMeasurement_CFTempArrayObj_value_0":
+					txtTemperatureLowerRange1.ToolTipText = rangeMessage;
 					break;
 				case "MVMeasurement_CFTempArrayObj_value_6":
+					txtTemperatureUpperRange1.ToolTipText = rangeMessage;
 					break;
 				case "MVMeasurement_CFPressArrayObj_value_0":
+					txtPressureLowerRange1.ToolTipText = rangeMessage;
 					break;
 				case "MVMeasurement_CFPressArrayObj_value_8":
+					txtPressureUpperRange1.ToolTipText = rangeMessage;
 					break;
 			}
 		}

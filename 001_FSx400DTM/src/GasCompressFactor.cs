@@ -304,7 +304,7 @@ namespace FSx400DTM
       {
         for (int j = 0; j <= 6; j++)
         {
-          DTMHelper.UpdateFloatSVDObject("MVMeasurement_compressFactorArray_" + k + "_" + j, (float)1);
+          DTMHelper.UpdateFloatSVDObject("MVMeasurement_compressFactorArray_" + (9 * j + k), (float)1);
         }
       }
 
@@ -354,7 +354,7 @@ namespace FSx400DTM
         {
           for (p = 0; p <= 2; p++)
           {
-            DTMHelper.UpdateFloatSVDObject("MVMeasurement_compressFactorArray_" + t + "_" + p, (float)1);
+            DTMHelper.UpdateFloatSVDObject("MVMeasurement_compressFactorArray_" + (4 * p + t), (float)1);
           }
         }
       }
@@ -402,7 +402,7 @@ namespace FSx400DTM
         {
           for (t = 0; t <= 2; t++)
           {
-            DTMHelper.UpdateFloatSVDObject("MVMeasurement_compressFactorArray_" + p + "_" + t, (float)1);//DefaultCompressVlaue
+            DTMHelper.UpdateFloatSVDObject("MVMeasurement_compressFactorArray_" + (3 * t + p), (float)1);//DefaultCompressVlaue
           }
         }
       }

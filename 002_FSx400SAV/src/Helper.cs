@@ -180,7 +180,7 @@ namespace FSx400SAV
                     }
                     // Every factor is reset to 1.0 regardless of the limits read above, so 7
                     // pressure points times 5 temperature points gives 35 writes per call.
-                    UpdateFloatSVDObject(Constants.FLOWCOMPRFACTGASTABLE + pointexp + "_" + tempexponent, 1.0f);
+                    UpdateFloatSVDObject(Constants.FLOWCOMPRFACTGASTABLE + (9 * (j - 1) + (k - 1)), 1.0f);
                 }
             }
         }

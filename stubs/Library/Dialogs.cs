@@ -34,10 +34,10 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>The applet item manager of the DTM.</summary>
         public IAppletItemManager AppletItemMngRef { set; private get; }
 
-        /// <summary>The folder the DTM is installed in.</summary>
+        /// <summary>The folder the DTM is installed in, as the Windows path the views expect (MONO_IOMAP resolves it).</summary>
         public string GetInstallationRoot
         {
-            get { return Path.GetDirectoryName(typeof(Dlg).Assembly.Location) + Path.DirectorySeparatorChar; }
+            get { return Path.GetDirectoryName(typeof(Dlg).Assembly.Location).Replace(Path.DirectorySeparatorChar, '\\') + "\\"; }
         }
 
         /// <summary>Shows a message box and returns the answer; without a queued answer or a person, the default button.</summary>
