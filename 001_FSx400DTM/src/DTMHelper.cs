@@ -112,12 +112,22 @@ namespace FSx400DTM
         #region FunctionalBlock
 
         /// <summary>
-        /// Sets the header bar up as the parameter views show it: all three strips, the tool bar
-        /// menu item checked, and the buttons that switch the data source.
+        /// Sets the header bar up as the parameter views show it: the menu items they don't use
+        /// hidden, all three strips, the tool bar menu item checked, and the buttons that switch
+        /// the data source.
         /// </summary>
         /// <param name="headerBar">Header bar of the view</param>
         internal static void ParameterizeInitialize(DTGHeaderBar headerBar)
         {
+            headerBar.NewToolStripMenuItem.Visible = false;
+            headerBar.ImpFileToolStripMenuItem.Visible = false;
+            headerBar.ExpFileToolStripMenuItem.Visible = false;
+            headerBar.LoadFromDatabaseToolStripMenuItem.Visible = false;
+            headerBar.SaveToDatabaseToolStripMenuItem.Visible = false;
+            headerBar.UsCrtnStngAllToolStripMenuItem.Visible = false;
+            headerBar.UsDftStngToolStripMenuItem.Visible = false;
+            headerBar.UsToolStripMenuItem.Visible = false;
+            headerBar.ViewSettingToolStripMenuItem.Visible = false;
             headerBar.ToolBarToolStripMenuItem.Checked = true;
             headerBar.VisibleButtonDataBase = true;
             headerBar.VisibleButtonDevice = true;
@@ -319,23 +329,50 @@ namespace FSx400DTM
             paraOverview = alwaysView.LoadResString("Overview");
         }
 
+        /// <summary>
+        /// Asks whether to discard invalid edits; on yes they are discarded and, unless the caller
+        /// is Apply, the view closes without a further save prompt.
+        /// </summary>
+        internal static void SaveInValidDataModified(IDlg dlg, IAlwaysView alwaysView, DTGCtrlItemHandler itemHandler, DTGSVItems svItems, string invokeId, EnumCaller caller, ref bool dontSave)
+        {
+            if (dlg.DTGMessageBox(alwaysView.LoadResString("DTM_MBOX_INVALID_DATA"), MessageBoxButtons.YesNo, MessageBoxIcon.Question,
+                                  MessageBoxDefaultButton.Button1, 0, alwaysView.LoadResString("DTM_INVALID_DATA"), "", 0) != DialogResult.Yes)
+                return;
+            itemHandler.DiscardDataChanges();
+            if (caller == EnumCaller.Apply)
+                return;
+            dontSave = true;
+            svItems.CloseActivex(invokeId);
+        }
+
         #endregion
 
         #region Diagnostics
 
         /// <summary>
-        /// The pages of each view's navigation tree by resource id, in order; "parent/page" puts a
+        /// The pages of Parameterize's navigation tree, by page id (the resource id whose text is
+        /// the page's Tag); the AGA/GERG pages (fifth and sixth) start disabled until SetRules.
+        /// </summary>
+        internal static readonly string[] ParameterizePages =
+        {
+            "Overview", "DeviceSetup", "I/O Settings", "Sensor", "AGA8 / GERG88 compressability factors",
+            "AGA & GERG Calculation", "Transmitter", "Display Setting", "Communication"
+        };
+
+        /// <summary>
+        /// The pages of each view's navigation tree by resource id, in order; "parent>page" puts a
         /// page under an earlier one.
         /// </summary>
         private static readonly Dictionary<string, string[]> TreePages = new Dictionary<string, string[]>
         {
+            { "Parameterize", ParameterizePages },
             {
                 "Diagnostics", new[]
                 {
                     DiagConstants.DIAG_OVERVIEW, DiagConstants.RES_OUTPUTREADINGS, DiagConstants.RES_DIAGVALUES,
                     DiagConstants.RES_DIAGCONTROL, DiagConstants.RES_DIAGHISTORY, DiagConstants.RES_MASKING,
-                    DiagConstants.RES_MASKING + "/" + DiagConstants.RES_GROUP_MASKING,
-                    DiagConstants.RES_MASKING + "/" + DiagConstants.RES_IND_MASKING
+                    DiagConstants.RES_MASKING + ">" + DiagConstants.RES_GROUP_MASKING,
+                    DiagConstants.RES_MASKING + ">" + DiagConstants.RES_IND_MASKING
                 }
             }
         };
@@ -354,9 +391,15 @@ namespace FSx400DTM
             RadTreeNode root = tree.Nodes.Add(NewTreeNode(viewName));
             foreach (string page in pages)
             {
-                int slash = page.IndexOf('/');
+                int slash = page.IndexOf('>');
                 string id = page.Substring(slash + 1);
                 nodes[id] = (slash < 0 ? root : nodes[page.Substring(0, slash)]).Nodes.Add(NewTreeNode(id));
+            }
+            if (viewName == "Parameterize")
+            {
+                // The AGA/GERG pages start disabled until the gas operating modes enable them.
+                root.Nodes[4].Enabled = false;
+                root.Nodes[5].Enabled = false;
             }
         }
 

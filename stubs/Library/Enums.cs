@@ -100,8 +100,8 @@ namespace DRAVEVIO.DTM500.Library
     public enum DataSource
     {
         None = 0,
-        Device = 1,
-        DataBase = 2, Database = 2, Offline = 2
+        DataBase = 1, Database = 1, Offline = 1,
+        Device = 2
     }
 
     /// <summary>State of the instance data set shown in the status bar.</summary>
