@@ -98,6 +98,10 @@ namespace FSx400.Tests
         {
             Assert.Equal("Min Limit : 0 ... Max Limit : 100", Ui.Find<DTGLabelTextUnit>(_host.View, "txtPressureLowerRange1").ToolTipText);
             Assert.Equal("Min Limit : -50 ... Max Limit : 200", Ui.Find<DTGLabelTextUnit>(_host.View, "txtTemperatureUpperRange1").ToolTipText);
+            Manager.SetValue("Mapper_dvPressureUnitCode", 6u);
+            ((FSx400SAV.IAlwaysView)_host.Dtm.FetchStartAlwaysView()).StartSequence("Parameterize_Download", false);
+            Ui.Pump();
+            Assert.Equal("Min Limit : 0 ... Max Limit : 1450.38", Ui.Find<DTGLabelTextUnit>(_host.View, "txtPressureLowerRange1").ToolTipText);
 
             Assert.DoesNotContain("GAS Compress factors", Sections());
             Manager.SetValue("Coordinator_operatingMode", 5u);

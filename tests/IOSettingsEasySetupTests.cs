@@ -70,7 +70,7 @@ namespace FSx400.Tests
             Manager.SetValue("Mapper_dvPressureUnitCode", 6u);
             Manager.StartSequence("EasySetUp_Download");
 
-            Assert.Equal(new[] { "Mapper_dvPressureAlmRangeObj_value_min", "Mapper_dvPressureAlmRangeObj_value_max" }, affected);
+            Assert.Equal(new[] { "Mapper_dvPressureAlmRangeObj_value_min", "Mapper_dvPressureAlmRangeObj_value_max", "MVMeasurement_CFPressArrayObj_value_0", "MVMeasurement_CFPressArrayObj_value_8" }, affected);
             Assert.Equal(1450.38f, (float)Manager.GetValue("&&CurrentLimitMax&&Mapper_dvPressureAlmRangeObj_value_max"), 2);
         }
 

@@ -52,7 +52,9 @@ namespace FSx400SAV
             "MVMeasurement_QpRangeObj_value_max", "MVMeasurement_QmRangeObj_value_max", "SVMeasurement_QvRangeObj_value_max",
             "MVMeasurement_QvPartialRangeObj_value_max", "MVMeasurement_QnRangeObj_value_max", "MVMeasurement_QnPartialRangeObj_value_max",
             "Mapper_dvPressureAlmRangeObj_value_min", "Mapper_dvPressureAlmRangeObj_value_max",
-            "Coordinator_temperatureAlmRange_obj_value_max", "Coordinator_temperatureAlmRange_obj_value_min"
+            "Coordinator_temperatureAlmRange_obj_value_max", "Coordinator_temperatureAlmRange_obj_value_min",
+            "MVMeasurement_CFPressArrayObj_value_0", "MVMeasurement_CFPressArrayObj_value_8",
+            "MVMeasurement_CFTempArrayObj_value_0", "MVMeasurement_CFTempArrayObj_value_6"
         };
 
         private readonly DTGDebuggerHelper _objDebugger = DTGDebuggerHelper.GetInstance;
