@@ -243,13 +243,14 @@ namespace FSx400DTM
 
         /// <summary>
         /// Puts the value of the entry chosen in a combo box into its item, so that the sequence
-        /// writes it. The entries stand in the order of the item's enumeration ("value:text;...").
+        /// writes it. The entries stand in the order of the item's enumeration (per entry the value
+        /// in hex, a line feed, the text and a NUL).
         /// </summary>
         private void PutSelectedValue(DTGLblCmbUnit combo)
         {
-            string[] entries = _objDtgItems.FncEnumFromDdm2String(combo.ObjectNameCombo).Split(';');
+            string[] entries = _objDtgItems.FncEnumFromDdm2String(combo.ObjectNameCombo).Split(new[] { '\0' }, StringSplitOptions.RemoveEmptyEntries);
             if (combo.SelectedIndex >= 0 && combo.SelectedIndex < entries.Length)
-                _objDtgItems.PutItemValue(combo.ObjectNameCombo, entries[combo.SelectedIndex].Split(':')[0]);
+                _objDtgItems.PutItemValue(combo.ObjectNameCombo, Convert.ToUInt32(entries[combo.SelectedIndex].Split('\n')[0], 16));
         }
 
         #endregion

@@ -648,7 +648,7 @@ namespace FSx400DTM
                 counter = intCounter / 8;
                 counter2 = intCounter % 8;
 
-                strStatusText = DTGHelper.FncStringValFromEnmString(ref StrEnumMask, intCounter);
+                strStatusText = FncStringValFromEnmString(ref StrEnumMask, intCounter);
 
                 if (!string.IsNullOrEmpty(strStatusText))
                 {

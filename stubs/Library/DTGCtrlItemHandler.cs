@@ -153,13 +153,8 @@ namespace DRAVEVIO.DTM500.Library
             List<KeyValuePair<uint, string>> entries = new List<KeyValuePair<uint, string>>();
             if (_items == null || string.IsNullOrEmpty(itemName))
                 return entries;
-            foreach (string entry in _items.FncEnumFromDdm2String(itemName).Split(';'))
-            {
-                int colon = entry.IndexOf(':');
-                uint value;
-                if (colon > 0 && uint.TryParse(entry.Substring(0, colon), NumberStyles.None, CultureInfo.InvariantCulture, out value))
-                    entries.Add(new KeyValuePair<uint, string>(value, Translate(entry.Substring(colon + 1))));
-            }
+            foreach (KeyValuePair<long, string> entry in DTGHelper.Entries(_items.FncEnumFromDdm2String(itemName)))
+                entries.Add(new KeyValuePair<uint, string>((uint)entry.Key, Translate(entry.Value)));
             return entries;
         }
 

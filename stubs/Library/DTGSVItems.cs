@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Text;
 
 namespace DRAVEVIO.DTM500.Library
 {
@@ -158,10 +159,18 @@ namespace DRAVEVIO.DTM500.Library
             return key == "HelpFile" ? _manager.HelpFileName : key;
         }
 
-        /// <summary>The enumeration of the device description as "value:text;value:text".</summary>
+        /// <summary>The enumeration of the device description: per entry the value in hex, a line feed, the text and a NUL.</summary>
         public string FncEnumFromDdm2String(string enumName)
         {
-            return string.Join(";", _manager.Device.Enumeration(enumName));
+            StringBuilder text = new StringBuilder();
+            foreach (string entry in _manager.Device.Enumeration(enumName))
+            {
+                int colon = entry.IndexOf(':');
+                long value;
+                if (colon > 0 && long.TryParse(entry.Substring(0, colon), NumberStyles.None, CultureInfo.InvariantCulture, out value))
+                    text.Append(Convert.ToString(value, 16)).Append('\n').Append(entry.Substring(colon + 1)).Append('\0');
+            }
+            return text.ToString();
         }
 
         /// <summary>Releases the view's registrations.</summary>
@@ -173,17 +182,25 @@ namespace DRAVEVIO.DTM500.Library
     /// <summary>Helpers for enumeration texts.</summary>
     public static class DTGHelper
     {
-        /// <summary>The text of a value in an enumeration string "value:text;value:text"; empty when it is not listed.</summary>
+        /// <summary>The text of a value in an enumeration string (FncEnumFromDdm2String); empty when it is not listed.</summary>
         public static string FncStringValFromEnmString(ref string enumString, long value)
         {
-            foreach (string entry in (enumString ?? string.Empty).Split(';'))
-            {
-                int colon = entry.IndexOf(':');
-                long entryValue;
-                if (colon > 0 && long.TryParse(entry.Substring(0, colon), NumberStyles.None, CultureInfo.InvariantCulture, out entryValue) && entryValue == value)
-                    return entry.Substring(colon + 1);
-            }
+            foreach (KeyValuePair<long, string> entry in Entries(enumString))
+                if (entry.Key == value)
+                    return entry.Value;
             return string.Empty;
+        }
+
+        /// <summary>The entries (value, text) of an enumeration string: "hex value\ntext\0" each.</summary>
+        internal static IEnumerable<KeyValuePair<long, string>> Entries(string enumString)
+        {
+            foreach (string entry in (enumString ?? string.Empty).Split(new[] { '\0' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                int feed = entry.IndexOf('\n');
+                long value;
+                if (feed > 0 && long.TryParse(entry.Substring(0, feed), NumberStyles.HexNumber, CultureInfo.InvariantCulture, out value))
+                    yield return new KeyValuePair<long, string>(value, entry.Substring(feed + 1));
+            }
         }
     }
 
