@@ -451,7 +451,7 @@ namespace DRAVEVIO.DTM500.Library
         }
 
         /// <summary>Copies the device's values into the instance data; each item read is notified, changed or not.</summary>
-        internal void Upload()
+        private void Upload()
         {
             foreach (AppletItem item in _items.ToArray())
             {

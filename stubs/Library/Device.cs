@@ -105,7 +105,7 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Sets a value the device changed by itself; the manager takes it into the items after the sequence.</summary>
         private void Set(string name, object value)
         {
-            _values[name] = value;
+            Write(name, value);
             if (!_changed.Contains(name))
                 _changed.Add(name);
         }
@@ -179,11 +179,11 @@ namespace DRAVEVIO.DTM500.Library
             switch (sequenceName)
             {
                 case "ResetTransmitterRunHours":
-                    Write("Coordinator_totalWorkingTimeHour", 0u);
-                    break;
+                    Set("Coordinator_totalWorkingTimeHour", 0u);
+                    return;
                 case "ResetSensorRunHours":
-                    Write("Coordinator_frontendOperationHour", 0u);
-                    break;
+                    Set("Coordinator_frontendOperationHour", 0u);
+                    return;
                 case "SaveAsFactoryDefault":
                     // Saved factory defaults are replaced only when the force-replace choice is set.
                     if (Convert.ToUInt32(Read("Coordinator_forceReplace"), CultureInfo.InvariantCulture) != 0)
@@ -191,10 +191,10 @@ namespace DRAVEVIO.DTM500.Library
                     return;
                 case "ResetToFactoryDefault":
                     CopySet("FactDef.", "FactDef.", string.Empty);
-                    break;
+                    return;
                 case "ReadFEParameters":
                     CopySet("FE.", "FE.", string.Empty);
-                    break;
+                    return;
                 case "WriteFEParameters":
                     CopySet("FE.", string.Empty, "FE.");
                     return;
@@ -207,11 +207,11 @@ namespace DRAVEVIO.DTM500.Library
                 case "ResetFEToCustomerDefault":
                     CopySet("FE.", "FECustDef.", "FE.");
                     CopySet("FE.", "FE.", string.Empty);
-                    break;
+                    return;
                 case "ResetFEToFactoryDefault":
                     CopySet("FE.", "FEFactDef.", "FE.");
                     CopySet("FE.", "FE.", string.Empty);
-                    break;
+                    return;
                 case "SELF_DIAGNOSIS_CHECK":
                     // The request is a command, not a parameter the device keeps: the self check
                     // answers it with its result (0: passed).
@@ -227,7 +227,7 @@ namespace DRAVEVIO.DTM500.Library
                             _ownDiagnosis[word] = Read(word);
                         else if (!simulating && _ownDiagnosis.ContainsKey(word))
                         {
-                            Report(manager, word, _ownDiagnosis[word]);
+                            Set(word, _ownDiagnosis[word]);
                             _ownDiagnosis.Remove(word);
                         }
                     }
@@ -240,11 +240,7 @@ namespace DRAVEVIO.DTM500.Library
                         Set("ElettronicServices_autozeroStatus", 0u);
                     }
                     return;
-                default:
-                    return;
             }
-            // The transmitter's values changed in the device: the items show them.
-            manager.Upload();
         }
 
         /// <summary>
@@ -260,16 +256,8 @@ namespace DRAVEVIO.DTM500.Library
                     continue;
                 string name = key.Substring(set.Length);
                 if (Knows(from + name))
-                    Write(to + name, Read(from + name));
+                    Set(to + name, Read(from + name));
             }
-        }
-
-        /// <summary>Sets a parameter in the device and, when a view shows it, in the instance data.</summary>
-        private void Report(AppletItemManager manager, string name, object value)
-        {
-            Write(name, value);
-            if (manager.GetValue(name) != null)
-                manager.SetValue(name, value);
         }
 
         #endregion
