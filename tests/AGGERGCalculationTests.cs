@@ -20,18 +20,14 @@ namespace FSx400.Tests
 
         public AGGERGCalculationTests()
         {
-            Dlg.Answers.Clear();
-            Dlg.Shown.Clear();
-            _host = FrameHost.Open("Parameterize", true);
-            Ui.Pump();
+            _host = Ui.Open("Parameterize");
             Ui.ClickLink(_host.View, "AGA & GERG Calculation");
         }
 
         public void Dispose()
         {
             Dlg.Answers.Enqueue(DialogResult.No);
-            _host.Window.Close();
-            _host.Window.Dispose();
+            Ui.Close(_host);
         }
 
         private AppletItemManager Manager

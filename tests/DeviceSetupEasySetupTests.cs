@@ -17,10 +17,7 @@ namespace FSx400.Tests
 
         public DeviceSetupEasySetupTests()
         {
-            Dlg.Answers.Clear();
-            Dlg.Shown.Clear();
-            _host = FrameHost.Open("DeviceSetupEasySetup", true);
-            Ui.Pump();
+            _host = Ui.Open("DeviceSetupEasySetup");
         }
 
         public void Dispose()

@@ -21,16 +21,13 @@ namespace FSx400.Tests
 
         public DiagnosticsTests()
         {
-            Dlg.Answers.Clear();
-            Dlg.Shown.Clear();
-            _host = FrameHost.Open("Diagnostics", true);
+            _host = Ui.Open("Diagnostics");
             WaitFor(() => _host.Dtm.Manager.SequenceLog.Contains("DiagUpload:Finished"));
         }
 
         public void Dispose()
         {
-            _host.Window.Close();
-            _host.Window.Dispose();
+            Ui.Close(_host);
         }
 
         private Device Device

@@ -17,16 +17,12 @@ namespace FSx400.Tests
 
         public ExtrasTests()
         {
-            Dlg.Answers.Clear();
-            Dlg.Shown.Clear();
-            _host = FrameHost.Open("Extras", true);
-            Ui.Pump();
+            _host = Ui.Open("Extras");
         }
 
         public void Dispose()
         {
-            _host.Window.Close();
-            _host.Window.Dispose();
+            Ui.Close(_host);
         }
 
         private Device Device

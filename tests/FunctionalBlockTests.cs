@@ -16,17 +16,13 @@ namespace FSx400.Tests
 
         public FunctionalBlockTests()
         {
-            Dlg.Answers.Clear();
-            Dlg.Shown.Clear();
-            _host = FrameHost.Open("FunctionalBlock", true);
-            Ui.Pump();
+            _host = Ui.Open("FunctionalBlock");
         }
 
         public void Dispose()
         {
             Dlg.Answers.Enqueue(DialogResult.No);
-            _host.Window.Close();
-            _host.Window.Dispose();
+            Ui.Close(_host);
         }
 
         private AppletItemManager Manager

@@ -16,17 +16,14 @@ namespace FSx400.Tests
 
         public GasCompressFactorTests()
         {
-            Dlg.Answers.Clear();
-            _host = FrameHost.Open("Parameterize", true);
-            Ui.Pump();
+            _host = Ui.Open("Parameterize");
             Ui.ClickLink(_host.View, "AGA8 / GERG88 compressability factors");
         }
 
         public void Dispose()
         {
             Dlg.Answers.Enqueue(DialogResult.No);
-            _host.Window.Close();
-            _host.Window.Dispose();
+            Ui.Close(_host);
         }
 
         private AppletItemManager Manager

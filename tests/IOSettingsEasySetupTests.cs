@@ -23,10 +23,7 @@ namespace FSx400.Tests
 
         public IOSettingsEasySetupTests()
         {
-            Dlg.Answers.Clear();
-            Dlg.Shown.Clear();
-            _host = FrameHost.Open("IOSettingsEasySetup", true);
-            Ui.Pump();
+            _host = Ui.Open("IOSettingsEasySetup");
         }
 
         public void Dispose()

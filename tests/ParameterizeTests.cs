@@ -20,10 +20,7 @@ namespace FSx400.Tests
 
         public ParameterizeTests()
         {
-            Dlg.Answers.Clear();
-            Dlg.Shown.Clear();
-            _host = FrameHost.Open("Parameterize", true);
-            Ui.Pump();
+            _host = Ui.Open("Parameterize");
         }
 
         public void Dispose()
@@ -31,8 +28,7 @@ namespace FSx400.Tests
             foreach (Form view in _host.OpenedViews)
                 view.Close();
             Dlg.Answers.Enqueue(DialogResult.No);
-            _host.Window.Close();
-            _host.Window.Dispose();
+            Ui.Close(_host);
         }
 
         private AppletItemManager Manager

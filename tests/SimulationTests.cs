@@ -18,17 +18,13 @@ namespace FSx400.Tests
 
         public SimulationTests()
         {
-            Dlg.Answers.Clear();
-            Dlg.Shown.Clear();
-            _host = FrameHost.Open("Simulation", true);
-            Ui.Pump();
+            _host = Ui.Open("Simulation");
         }
 
         public void Dispose()
         {
             Dlg.Answers.Enqueue(DialogResult.OK);
-            _host.Window.Close();
-            _host.Window.Dispose();
+            Ui.Close(_host);
         }
 
         private Device Device

@@ -1,6 +1,8 @@
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DRAVEVIO.DTM500.Library;
+using FdtFrame;
 
 namespace FSx400.Tests
 {
@@ -9,6 +11,23 @@ namespace FSx400.Tests
     /// </summary>
     internal static class Ui
     {
+        /// <summary>Opens a view through the frame with no answers or messages left from before.</summary>
+        internal static FrameHost Open(string viewName)
+        {
+            Dlg.Answers.Clear();
+            Dlg.Shown.Clear();
+            FrameHost host = FrameHost.Open(viewName, true);
+            Pump();
+            return host;
+        }
+
+        /// <summary>Closes the view's window as a person would, and releases it.</summary>
+        internal static void Close(FrameHost host)
+        {
+            host.Window.Close();
+            host.Window.Dispose();
+        }
+
         /// <summary>The control of a name under a root.</summary>
         internal static T Find<T>(Control root, string name) where T : Control
         {
