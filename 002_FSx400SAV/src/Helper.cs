@@ -154,9 +154,6 @@ namespace FSx400SAV
             // Only interior points 1 to 7 are computed here; the ends were set above.
             for (; k <= 7; k++)
             {
-                // Compressibility factor names use the zero-based pressure index k-1, while the
-                // pressure table uses k; the factor names run from 0_0 to 6_4.
-                string pointexp = Convert.ToString(k - 1, objAlwaysView.CurrentFrameCulture);
                 // set the local fields
 
                 double parametervalue = pressureMin + (pressureIncrement * k);
@@ -167,9 +164,6 @@ namespace FSx400SAV
                 j = 1;
                 for (; j <= 5; j++)
                 {
-                    // Temperature index for the factor name is j-1, giving 0 to 4 for j from 1 to
-                    // 5, the same zero-based shift as the pressure index.
-                    string tempexponent = Convert.ToString(j - 1, objAlwaysView.CurrentFrameCulture);
                     // set the local fields
                     if (k == 1)
                     {

@@ -72,6 +72,13 @@ namespace FdtFrame
             return viewName == "FunctionalBlock" ? "FSx400DTM.Src.FunctionalBlocks.FunctionalBlock" : "FSx400DTM." + viewName;
         }
 
+        /// <summary>True when the DTM has a view of that name that the frame can open.</summary>
+        public static bool IsView(string viewName)
+        {
+            Type viewType = Assembly.Load(DtmAssemblyName).GetType(TypeNameOf(viewName), false);
+            return viewType != null && typeof(IDtmActiveXControl).IsAssignableFrom(viewType);
+        }
+
         /// <summary>Builds the DTM over the device stand-in, opens the view in a window and starts it through Init.</summary>
         public static FrameHost Open(string viewName, bool online)
         {
@@ -94,7 +101,7 @@ namespace FdtFrame
                 ((IResource)host.View).IsLaunchedFromEasySetUp();
             host.Initialized = ((IDtmActiveXControl)host.View).Init(host.InvokeId, FunctionCall, host.Dtm);
             if (host.IsEasySetupPage && host.Initialized)
-                host.Dtm.NormalSequenceRequest("EasySetup_Upload", host.InvokeId);
+                host.Dtm.NormalSequenceRequest(host.InvokeId, "EasySetup_Upload");
             return host;
         }
 

@@ -15,15 +15,15 @@ namespace FdtFrame
         [STAThread]
         public static int Main(string[] args)
         {
-            if (args.Length == 0)
-            {
-                Console.WriteLine("usage: FdtFrame.exe VIEW [--offline] | --register | --unregister");
-                return 2;
-            }
-            if (args[0] == "--register" || args[0] == "--unregister")
+            if (args.Length > 0 && (args[0] == "--register" || args[0] == "--unregister"))
             {
                 FrameHost.Register(args[0] == "--unregister");
                 return 0;
+            }
+            if (args.Length == 0 || !FrameHost.IsView(args[0]))
+            {
+                Console.WriteLine("usage: FdtFrame.exe VIEW [--offline] | --register | --unregister");
+                return 2;
             }
             Application.EnableVisualStyles();
             Dlg.Interactive = true;

@@ -30,7 +30,6 @@ namespace DRAVEVIO.DTM500.Library
         private readonly Queue<string> _pendingSequences = new Queue<string>();
         private readonly List<string> _sequenceLog = new List<string>();
         private readonly Dictionary<string, object> _database = new Dictionary<string, object>(StringComparer.Ordinal);
-        private readonly List<string> _differing = new List<string>();
         private int _nextViewHandle = 1;
         private bool _sequenceRunning;
         private string _abortRequested;
@@ -74,9 +73,6 @@ namespace DRAVEVIO.DTM500.Library
 
         /// <summary>Raised when a view asks the frame to close it (invoke id).</summary>
         public event Action<string> CloseRequested;
-
-        /// <summary>Raised when a view or the frame registers a view.</summary>
-        public event Action<IView> ViewRegistered;
 
         #endregion
 
@@ -321,9 +317,6 @@ namespace DRAVEVIO.DTM500.Library
                     return GeneralCodes.SUCCESS;
             int handle = _nextViewHandle++;
             _views.Add(handle, view);
-            Action<IView> handler = ViewRegistered;
-            if (handler != null)
-                handler(view);
             ViewResult result = view.SetAppletItemManagRef(handle, this);
             return result == ViewResult.OK ? GeneralCodes.SUCCESS : GeneralCodes.ERROR;
         }
@@ -499,12 +492,6 @@ namespace DRAVEVIO.DTM500.Library
 
         #region Data sets
 
-        /// <summary>The instance values last saved to the database.</summary>
-        public IDictionary<string, object> Database { get { return _database; } }
-
-        /// <summary>The items whose instance value differed from the device at the last comparison.</summary>
-        public IList<string> DifferingItems { get { return _differing; } }
-
         /// <summary>Keeps the device parameters' instance values as the database's data set.</summary>
         internal void SaveDataSet()
         {
@@ -513,13 +500,14 @@ namespace DRAVEVIO.DTM500.Library
                     _database[item.Name] = item.Value;
         }
 
-        /// <summary>Lists the device parameters whose instance value differs from the device.</summary>
+        /// <summary>Logs the device parameters whose instance value differs from the device.</summary>
         internal void CompareWithDevice()
         {
-            _differing.Clear();
+            List<string> differing = new List<string>();
             foreach (AppletItem item in _items)
                 if (Device.Knows(item.Name) && !Equals(Device.Read(item.Name), item.Value))
-                    _differing.Add(item.Name);
+                    differing.Add(item.Name);
+            Console.WriteLine("[DEBUG] Instance data differing from the device: " + string.Join(", ", differing));
         }
 
         #endregion

@@ -222,16 +222,6 @@ namespace DRAVEVIO.DTM500.Library
         }
     }
 
-    /// <summary>Arguments of a sequence's state change.</summary>
-    public class SequenceEventArgs : EventArgs
-    {
-        /// <summary>The sequence's name.</summary>
-        public string Name { get; set; }
-
-        /// <summary>The value the sequence item reported.</summary>
-        public object Value { get; set; }
-    }
-
     /// <summary>One sequence of the device description.</summary>
     public class DTGSequence
     {
@@ -246,9 +236,6 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>The sequence's name.</summary>
         public string Identifier { get; private set; }
 
-        /// <summary>Raised when a view forwards the sequence item's change.</summary>
-        public event EventHandler<SequenceEventArgs> SequenceStateChanged;
-
         /// <summary>Starts the sequence.</summary>
         public GeneralCodes Start()
         {
@@ -262,12 +249,9 @@ namespace DRAVEVIO.DTM500.Library
                 _manager.Abort(Identifier);
         }
 
-        /// <summary>Forwards the change of the sequence item to the sequence's subscribers.</summary>
+        /// <summary>Takes the change of the sequence item that a view forwards; nothing in this DTM observes the sequence.</summary>
         public void RaiseEvent(string itemName, object value, int stateInfo, bool bShadowValue)
         {
-            EventHandler<SequenceEventArgs> handler = SequenceStateChanged;
-            if (handler != null)
-                handler(this, new SequenceEventArgs { Name = itemName, Value = value });
         }
     }
 

@@ -3,7 +3,6 @@
 // device's always view (by the type name the frame hands it, as the real framework reads it from
 // the DTM's configuration) and starts it before any view.
 using System;
-using System.Collections.Generic;
 using Jigfdt.Fdt100;
 
 namespace DRAVEVIO.DTM500.Library
@@ -13,8 +12,6 @@ namespace DRAVEVIO.DTM500.Library
     {
         private readonly AppletItemManager _manager;
         private readonly IDTMStartAlwaysCallback _alwaysView;
-        private readonly Dictionary<string, IView> _invokedViews = new Dictionary<string, IView>();
-        private readonly List<string> _auditTrail = new List<string>();
 
         /// <summary>
         /// Builds the DTM over a device: the frame's private items first (connection, language,
@@ -35,16 +32,6 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>The applet item manager.</summary>
         public AppletItemManager Manager { get { return _manager; } }
 
-        /// <summary>The audit trail entries "parameter: from -> to".</summary>
-        public IList<string> AuditTrail { get { return _auditTrail; } }
-
-        /// <summary>The view registered for an invoke id, or null.</summary>
-        public IView ViewOf(string invokeId)
-        {
-            IView view;
-            return invokeId != null && _invokedViews.TryGetValue(invokeId, out view) ? view : null;
-        }
-
         #region IFDTManagerCallback
 
         public IDTMStartAlwaysCallback FetchStartAlwaysView()
@@ -54,10 +41,7 @@ namespace DRAVEVIO.DTM500.Library
 
         public bool InvokeSVAppletRegisterView(ref IView view, string invokeId, string functionCall)
         {
-            if (view == null || string.IsNullOrEmpty(invokeId))
-                return false;
-            _invokedViews[invokeId] = view;
-            return true;
+            return view != null && !string.IsNullOrEmpty(invokeId);
         }
 
         public IAppletItemManager FetchAppletItemmanager()
@@ -67,10 +51,10 @@ namespace DRAVEVIO.DTM500.Library
 
         public void ProcessAuditTrailVariableEvent(string parameterName, string changedFrom, string changedTo)
         {
-            _auditTrail.Add(parameterName + ": " + changedFrom + " -> " + changedTo);
+            Console.WriteLine("[AUDIT] " + parameterName + ": " + changedFrom + " -> " + changedTo);
         }
 
-        public bool NormalSequenceRequest(string sequenceName, string invokeId)
+        public bool NormalSequenceRequest(string invokeId, string sequenceName)
         {
             return _manager.StartSequence(sequenceName) == GeneralCodes.SUCCESS;
         }

@@ -73,7 +73,7 @@ namespace DRAVEVIO.DTM500.Library
         bool InvokeSVAppletRegisterView(ref IView view, string invokeId, string functionCall);
         IAppletItemManager FetchAppletItemmanager();
         void ProcessAuditTrailVariableEvent(string parameterName, string changedFrom, string changedTo);
-        bool NormalSequenceRequest(string sequenceName, string invokeId);
+        bool NormalSequenceRequest(string invokeId, string sequenceName);
     }
 
     /// <summary>Resources and easy-setup hooks of a view.</summary>

@@ -13,7 +13,6 @@ namespace FSx400DTM.Src.FunctionalBlocks
         #region Fields
 
         private FSx400SAV.IAlwaysView _alwaysView;
-        private DTGSVItems _objDtgItems;
 
         #endregion
 
@@ -87,11 +86,10 @@ namespace FSx400DTM.Src.FunctionalBlocks
         }
 
         /// <summary>
-        /// Takes the page's handle and the applet item manager.
+        /// The page registers no items of its own: the view's item handler binds its fields.
         /// </summary>
         public ViewResult SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager)
         {
-            _objDtgItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
             return ViewResult.OK;
         }
 
