@@ -35,10 +35,15 @@ namespace FSx400.Tests
             get { return _host.Dtm.Manager; }
         }
 
-        private void ComputeType(uint type)
+        private void ComputeType(int type)
         {
-            Manager.SetValue("MVMeasurement_gasComputeType", type);
+            Ui.Find<DTGLblCmbUnit>(_host.View, "cmbGasCompressFactorComputation1").SelectedIndex = type;
             Ui.Pump();
+        }
+
+        private DTGLabelTextUnit Field(string name)
+        {
+            return Ui.Find<DTGLabelTextUnit>(_host.View, name);
         }
 
         private float FactorOf(int slot)
@@ -73,6 +78,22 @@ namespace FSx400.Tests
             Ui.Click(_host.View, "Generate Compressibility factor");
             Assert.InRange(FactorOf(0), 0.99f, 0.9999f);
             Assert.Empty(Dlg.Shown);
+        }
+
+        [Fact]
+        public void Typed_ranges_and_another_matrix_size_span_the_axes()
+        {
+            Ui.Type(Field("txtPressureLowerRange1"), "2");
+            Ui.Type(Field("txtPressureUpperRange1"), "18");
+            Ui.Type(Field("txtTemperatureLowerRange1"), "10");
+            Ui.Type(Field("txtTemperatureUpperRange1"), "70");
+
+            Ui.Find<DTGLblCmbUnit>(_host.View, "cmbMatrixSize1").SelectedIndex = 2;
+            Ui.Pump();
+
+            Assert.Equal(10f, Manager.GetValue("MVMeasurement_CFPressArrayObj_value_4"));
+            Assert.Equal(18f, Manager.GetValue("MVMeasurement_CFPressArrayObj_value_8"));
+            Assert.Equal(40f, Manager.GetValue("MVMeasurement_CFTempArrayObj_value_3"));
         }
 
         [Fact]

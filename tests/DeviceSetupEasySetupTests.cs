@@ -45,17 +45,19 @@ namespace FSx400.Tests
         }
 
         [Fact]
-        public void Open_shows_the_values_lays_out_the_table_for_the_medium_and_limits_the_density_selection_for_steam()
+        public void Open_shows_the_values_and_choosing_a_medium_lays_out_its_table_at_once_and_limits_the_density_selection_for_steam()
         {
             Assert.True(_host.Initialized);
             Assert.Contains("EasySetup_Upload:Finished", Manager.SequenceLog);
             Assert.Equal("4.19", Ui.Find<DTGLabelTextUnit>(_host.View, "txtSpecHeatCapacity").Text);
             Assert.True(InTable("txtDensityExpCoef") && InTable("txtRefDensity") && !InTable("cmbGasDensitySelec"));
 
-            Manager.SetValue("SVMeasurement_MediumType", 1u);
+            DTGLblCmbUnit medium = Ui.Find<DTGLblCmbUnit>(_host.View, "cmbMediumType");
+            medium.SelectedIndex = 1;
             Assert.True(InTable("cmbGasDensitySelec") && InTable("txtRefDensity") && !InTable("cmbLiquidMassCorr"));
 
-            Manager.SetValue("SVMeasurement_MediumType", 2u);
+            medium.SelectedIndex = 2;
+            Assert.True(InTable("cmbWaterSteamType"));
             Manager.SetValue("MVMeasurement_steamType", 1u);
             Assert.Equal(3, Table.Controls.Count);
             Assert.False(Ui.Find<DTGLblCmbUnit>(_host.View, "esUnitQn").Visible);

@@ -53,9 +53,9 @@ namespace FSx400.Tests
         [Fact]
         public void Password_buttons_write_the_entered_passwords()
         {
-            Find<DTGLabelTextUnit>("txtServiceCode1").Text = "1111";
-            Find<DTGLabelTextUnit>("txtInternalRTDPassword").Text = "2222";
-            Find<DTGLabelTextUnit>("txtInternalEnergyModeEnablePassword1").Text = "3333";
+            Ui.Type(Find<DTGLabelTextUnit>("txtServiceCode1"), "1111");
+            Ui.Type(Find<DTGLabelTextUnit>("txtInternalRTDPassword"), "2222");
+            Ui.Type(Find<DTGLabelTextUnit>("txtInternalEnergyModeEnablePassword1"), "3333");
 
             Press("btnValidatePassword1");
             Press("btnRTD");

@@ -107,8 +107,6 @@ namespace FSx400.Tests
         public void Operator_only_reads_and_the_lock_blocks_To_device()
         {
             DTGButtonControl buttons = Ui.Find<DTGButtonControl>(_host.View, "dtgButtonControl1");
-            Manager.SetValue("&&private&&Connect", 0u);
-            Manager.SetValue("&&private&&Connect", 1u);
             Manager.SetValue("&&private&&UserLevel", (uint)SV4USER.Operator);
             Ui.Pump();
             Assert.False(buttons.ShowButton1);

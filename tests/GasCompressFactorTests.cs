@@ -60,7 +60,7 @@ namespace FSx400.Tests
         public void Write_buttons_start_their_sequence_and_the_device_holds_the_table()
         {
             string[] sequences = { "Write3cross3", "Write4cross3", "Write9cross7" };
-            for (uint size = 0; size < 3; size++)
+            foreach (uint size in new uint[] { 1, 2, 0 })
             {
                 Manager.SetValue("MVMeasurement_matrixSize", size);
                 Ui.Pump();

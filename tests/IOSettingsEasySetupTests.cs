@@ -46,15 +46,16 @@ namespace FSx400.Tests
         }
 
         [Fact]
-        public void The_digital_output_function_shows_its_fields()
+        public void Choosing_the_digital_output_function_shows_its_fields_at_once()
         {
             Assert.True(_host.Initialized);
             Assert.Empty(VisibleFields());
-            Manager.SetValue("DigitalOutput_outputMode", 1u);
+            DTGLblCmbUnit function = Ui.Find<DTGLblCmbUnit>(_host.View, "cmbDOFunction1");
+            function.SelectedIndex = 1;
             Assert.Equal(new[] { "cmbDigOutLogic", "cmbActiveMode" }, VisibleFields());
-            Manager.SetValue("DigitalOutput_outputMode", 2u);
+            function.SelectedIndex = 2;
             Assert.Equal(new[] { "txtPulsePerUnit1", "txtPulseWidth", "cmbDigOutpulse" }, VisibleFields());
-            Manager.SetValue("DigitalOutput_outputMode", 3u);
+            function.SelectedIndex = 3;
             Assert.Equal(new[] { "txtLowerFrequency1", "txtUpperFrequency1", "cmbDigOutFreq" }, VisibleFields());
         }
 

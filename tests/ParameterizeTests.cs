@@ -69,10 +69,9 @@ namespace FSx400.Tests
         }
 
         [Fact]
-        public void Open_uploads_shows_the_tree_and_overview_and_picks_show_pages()
+        public void Open_shows_the_tree_and_overview_and_picks_show_pages()
         {
             Assert.True(_host.Initialized);
-            Assert.Contains("Parameterize_Upload:Finished", Manager.SequenceLog);
             RadTreeNode root = Find<RadTreeView>("radTreeView1").Nodes[0];
             Assert.Equal("Parameterize", root.Text);
             Assert.Equal(9, root.Nodes.Count);
@@ -155,16 +154,20 @@ namespace FSx400.Tests
         }
 
         [Fact]
-        public void DeviceSetup_lays_out_the_medium_and_runs_the_auto_zero()
+        public void DeviceSetup_lays_out_the_chosen_medium_at_once_and_runs_the_auto_zero()
         {
             ClickNode("DeviceSetup");
-            TableLayoutPanel table = Find<TableLayoutPanel>("tableLayoutPanel1");
-            Assert.True(table.Controls.ContainsKey("cmbLiquidMassCorr"));
+            Control page = Find<Control>("ctrDeviceSetup1");
+            TableLayoutPanel table = Ui.Find<TableLayoutPanel>(page, "tableLayoutPanel1");
+            DTGLblCmbUnit medium = Ui.Find<DTGLblCmbUnit>(page, "cmbMediumType");
 
-            Manager.SetValue("SVMeasurement_MediumType", 1u);
+            medium.SelectedIndex = 1;
             Ui.Pump();
             Assert.True(table.Controls.ContainsKey("cmbGasDensitySelec"));
             Assert.False(table.Controls.ContainsKey("cmbLiquidMassCorr"));
+            medium.SelectedIndex = 2;
+            Ui.Pump();
+            Assert.True(table.Controls.ContainsKey("cmbWaterSteamType"));
 
             Ui.Click(_host.View, "Auto Zero");
             Assert.Contains("StartUserAdjust:Finished", Manager.SequenceLog);
@@ -198,6 +201,7 @@ namespace FSx400.Tests
             Assert.Single(sections, s => s == "Device setup");
             Assert.Single(sections, s => s == "Display Setting");
             Assert.Single(sections, s => s == "I/O Settings");
+            Assert.Contains("System Zero", sections);
             string html = (string)_host.View.GetType().GetMethod("ExportDatatableToHtml", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(_host.View, new object[] { report });
             Assert.Contains("<td >Damping Qm</td>", html);
@@ -221,7 +225,7 @@ namespace FSx400.Tests
         }
 
         [Fact]
-        public void Lock_and_user_level_leave_only_Close()
+        public void Lock_and_user_level_leave_only_Close_and_unlocking_online_gives_the_device_buttons_back()
         {
             DTGButtonControl buttons = Find<DTGButtonControl>("dtgButtonControl1");
             Manager.SetValue("&&private_Fdt&&Locked", 1u);
@@ -240,6 +244,20 @@ namespace FSx400.Tests
             Ui.Pump();
             Assert.True(buttons.ShowButton1);
             Assert.False(buttons.ShowButton4);
+            Assert.True(Header.EnableToDeviceButton);
+            Assert.True(Header.EnableFromDeviceButton);
+        }
+
+        [Fact]
+        public void Opened_offline_the_device_buttons_are_disabled()
+        {
+            FrameHost offline = FrameHost.Open("Parameterize", false);
+            Ui.Pump();
+            DTGHeaderBar header = Ui.Find<DTGHeaderBar>(offline.View, "dtgHeaderBar1");
+            Assert.False(header.EnableButtonDevice);
+            Assert.False(header.EnableToDeviceButton);
+            Dlg.Answers.Enqueue(DialogResult.No);
+            Ui.Close(offline);
         }
     }
 }

@@ -53,10 +53,9 @@ namespace FSx400.Tests
         }
 
         [Fact]
-        public void Choosing_a_simulation_mode_shows_its_input_only()
+        public void Choosing_a_simulation_mode_shows_its_input_only_at_once()
         {
             ChooseMode(3);
-            Ui.Click(_host.View, "Apply");
 
             Assert.True(Find<DTGLabelTextUnit>("txtMediumTemperature1").Visible);
             Assert.False(Find<DTGLabelTextUnit>("txtVolumeFlow1").Visible);
@@ -118,13 +117,14 @@ namespace FSx400.Tests
         }
 
         [Fact]
-        public void Going_offline_disables_the_view_and_the_FDT_lock_leaves_only_Close()
+        public void Opened_offline_the_view_is_disabled_and_the_FDT_lock_leaves_only_Close()
         {
-            _host.Dtm.Manager.SetValue("&&private&&Connect", 0u);
+            FrameHost offline = FrameHost.Open("Simulation", false);
             Ui.Pump();
-            Assert.False(_host.View.Enabled);
+            Assert.False(offline.View.Enabled);
+            Dlg.Answers.Enqueue(DialogResult.OK);
+            Ui.Close(offline);
 
-            _host.Dtm.Manager.SetValue("&&private&&Connect", 1u);
             _host.Dtm.Manager.SetValue("&&private_Fdt&&Locked", 1u);
             Ui.Pump();
             DTGButtonControl buttons = Find<DTGButtonControl>("dtgButtonControl1");

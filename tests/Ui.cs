@@ -51,6 +51,15 @@ namespace FSx400.Tests
             Pump();
         }
 
+        /// <summary>Types a text into a field and presses Enter, as a person does.</summary>
+        internal static void Type(DTGLabelTextUnit field, string text)
+        {
+            TextBox box = field.Controls.OfType<TextBox>().Single();
+            box.Text = text;
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+            Pump();
+        }
+
         /// <summary>Every control under a root.</summary>
         internal static System.Collections.Generic.IEnumerable<Control> All(Control root)
         {

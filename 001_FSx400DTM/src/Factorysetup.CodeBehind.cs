@@ -195,7 +195,7 @@ namespace FSx400DTM
         }
 
         /// <summary>
-        /// Makes the page's items, through which the buttons hand the entered values to the device.
+        /// Makes the page's items, through which CleanUp unregisters the page.
         /// </summary>
         public ViewResult SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager)
         {
@@ -231,30 +231,6 @@ namespace FSx400DTM
 
         #endregion
 
-        #region Entered values
-
-        /// <summary>
-        /// Puts the value entered in a box into its item, so that the sequence writes it.
-        /// </summary>
-        private void PutEnteredValue(DTGLabelTextUnit box)
-        {
-            _objDtgItems.PutItemValue(box.ObjectNameText, box.Text);
-        }
-
-        /// <summary>
-        /// Puts the value of the entry chosen in a combo box into its item, so that the sequence
-        /// writes it. The entries stand in the order of the item's enumeration (per entry the value
-        /// in hex, a line feed, the text and a NUL).
-        /// </summary>
-        private void PutSelectedValue(DTGLblCmbUnit combo)
-        {
-            string[] entries = _objDtgItems.FncEnumFromDdm2String(combo.ObjectNameCombo).Split(new[] { '\0' }, StringSplitOptions.RemoveEmptyEntries);
-            if (combo.SelectedIndex >= 0 && combo.SelectedIndex < entries.Length)
-                _objDtgItems.PutItemValue(combo.ObjectNameCombo, Convert.ToUInt32(entries[combo.SelectedIndex].Split('\n')[0], 16));
-        }
-
-        #endregion
-
         #region Passwords
 
         /// <summary>
@@ -262,7 +238,6 @@ namespace FSx400DTM
         /// </summary>
         private void BtnValidatePassword1Click(object sender, EventArgs e)
         {
-            PutEnteredValue(txtServiceCode1);
             _alwaysView.StartSequence("WriteServicePassword", true);
         }
 
@@ -271,7 +246,6 @@ namespace FSx400DTM
         /// </summary>
         private void btnRTD_Click(object sender, EventArgs e)
         {
-            PutEnteredValue(txtInternalRTDPassword);
             _alwaysView.StartSequence("WriteRTDPassword", true);
         }
 
@@ -280,7 +254,6 @@ namespace FSx400DTM
         /// </summary>
         private void btnEnergyMode_Click(object sender, EventArgs e)
         {
-            PutEnteredValue(txtInternalEnergyModeEnablePassword1);
             _alwaysView.StartSequence("WriteEnergyPassword", true);
         }
 
@@ -327,7 +300,6 @@ namespace FSx400DTM
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
-            PutSelectedValue(cmbForceReplace);
             _alwaysView.StartSequence("SaveAsFactoryDefault", true);
         }
 

@@ -452,8 +452,6 @@ namespace FSx400DTM
 						BeginInvoke(new MethodInvoker(InvokeRequiredCheckNeededMethods));
 					else InvokeRequiredCheckNeededMethods();
 					RegisterEvent();
-					// The parameters are read from the device once the view and its pages stand.
-					_objAlwaysView.StartSequence("Parameterize_Upload", false);
 					return true;
 				}
 				catch (NullReferenceException)

@@ -100,6 +100,8 @@ namespace FdtFrame
             if (host.IsEasySetupPage)
                 ((IResource)host.View).IsLaunchedFromEasySetUp();
             host.Initialized = ((IDtmActiveXControl)host.View).Init(host.InvokeId, FunctionCall, host.Dtm);
+            if (host.Initialized)
+                host.Dtm.Manager.Announce("&&private&&Connect");
             if (host.IsEasySetupPage && host.Initialized)
                 host.Dtm.NormalSequenceRequest(host.InvokeId, "EasySetup_Upload");
             return host;

@@ -154,6 +154,14 @@ namespace DRAVEVIO.DTM500.Library
                 handler(item.Name, item.Value);
         }
 
+        /// <summary>Tells each view registered at an item its value once, as a frame does when it hands the DTM its connection.</summary>
+        public void Announce(string name)
+        {
+            AppletItem item = ByName(name);
+            if (item != null)
+                Notify(item, 0);
+        }
+
         /// <summary>Registers a view at an item.</summary>
         internal void Attach(AppletItem item, int viewHandle)
         {

@@ -1,7 +1,8 @@
 // Stand-in for the maker's item handler control (DRAVEVIO.DTM500.Library.DTGCtrlItemHandler) and
 // for the binding between its DTG data controls and the applet items: a private view registered
 // with the manager shows the items named in the controls' ObjectName* properties, follows their
-// changes, and keeps the user's edits until they are committed or discarded.
+// changes, and puts the user's edits into their items at once; a commit keeps them, a discard
+// puts the earlier values back.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -27,10 +28,10 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Shows the current item values; a value the user has edited stays.</summary>
         void ShowValues();
 
-        /// <summary>Writes the user's edit to its item.</summary>
+        /// <summary>Keeps the user's edit in its item.</summary>
         void CommitEdit();
 
-        /// <summary>Drops the user's edit and shows the item values again.</summary>
+        /// <summary>Puts the value from before the user's edit back and shows the item values again.</summary>
         void DiscardEdit();
     }
 
@@ -109,14 +110,14 @@ namespace DRAVEVIO.DTM500.Library
             return state;
         }
 
-        /// <summary>Writes every edit to its item.</summary>
+        /// <summary>Keeps every edit in its item.</summary>
         internal void Commit()
         {
             foreach (IDTGItemControl control in _controls)
                 control.CommitEdit();
         }
 
-        /// <summary>Drops every edit and shows the item values again.</summary>
+        /// <summary>Puts the values from before every edit back and shows the item values again.</summary>
         internal void Discard()
         {
             foreach (IDTGItemControl control in _controls)
@@ -318,14 +319,14 @@ namespace DRAVEVIO.DTM500.Library
             return _binding == null ? DataState.Unchanged : _binding.State();
         }
 
-        /// <summary>Writes the edits of the controls to their items.</summary>
+        /// <summary>Keeps the edits of the controls in their items.</summary>
         public void CommitDataChanges()
         {
             if (_binding != null)
                 _binding.Commit();
         }
 
-        /// <summary>Drops the edits and shows the item values again.</summary>
+        /// <summary>Puts the values from before the edits back and shows the item values again.</summary>
         public void DiscardDataChanges()
         {
             if (_binding != null)

@@ -283,17 +283,30 @@ namespace DRAVEVIO.DTM500.Library
         private DTGItemBinding _binding;
         private bool _showing;
         private bool _edited;
+        private object _before;
         private string _toolTipText = string.Empty;
 
         #endregion
 
-        /// <summary>Makes the field; typing in the text box marks it edited once it is bound.</summary>
+        /// <summary>
+        /// Makes the field; typing in the text box marks it edited once it is bound, and the entry
+        /// goes into the item when the user leaves the field or presses Enter.
+        /// </summary>
         public DTGLabelTextUnit()
         {
             _textBox.TextChanged += (sender, e) =>
             {
-                if (!_showing && _binding != null)
-                    _edited = true;
+                if (_showing || _binding == null)
+                    return;
+                if (!_edited)
+                    _before = _binding.Value(ObjectNameText);
+                _edited = true;
+            };
+            _textBox.Leave += (sender, e) => PutEntry();
+            _textBox.KeyDown += (sender, e) =>
+            {
+                if (e.KeyCode == Keys.Enter)
+                    PutEntry();
             };
         }
 
@@ -400,7 +413,7 @@ namespace DRAVEVIO.DTM500.Library
             ShowValues();
         }
 
-        /// <summary>Writes the edit to the item; it stays edited when the item refuses it.</summary>
+        /// <summary>Keeps the entry in the item; it stays edited when the item refuses it.</summary>
         void IDTGItemControl.CommitEdit()
         {
             if (_edited && _binding != null && _binding.Put(ObjectNameText, Text) == GeneralCodes.SUCCESS)
@@ -410,11 +423,20 @@ namespace DRAVEVIO.DTM500.Library
             }
         }
 
-        /// <summary>Drops the edit and shows the item value.</summary>
+        /// <summary>Puts the value from before the edit back into the item and shows it.</summary>
         void IDTGItemControl.DiscardEdit()
         {
+            if (_edited && _binding != null && _before != null)
+                _binding.Put(ObjectNameText, _before);
             _edited = false;
             ShowValues();
+        }
+
+        /// <summary>Puts an edited entry that converts to the item's type into the item; the edit stays until it is committed or discarded.</summary>
+        private void PutEntry()
+        {
+            if (_edited && _binding != null && _binding.Converts(ObjectNameText, Text))
+                _binding.Put(ObjectNameText, Text);
         }
 
         /// <summary>Shows the item values; an edit stays.</summary>

@@ -332,17 +332,27 @@ namespace DRAVEVIO.DTM500.Library
         private DTGItemBinding _ownBinding;
         private bool _showing;
         private bool _edited;
+        private object _before;
         private string _toolTipText = string.Empty;
 
         #endregion
 
-        /// <summary>Makes the field; a selection in the combo box marks it edited once it is bound.</summary>
+        /// <summary>
+        /// Makes the field; a selection in the combo box marks it edited once it is bound and goes
+        /// into the item at once.
+        /// </summary>
         public DTGLblCmbUnit()
         {
             _combo.SelectedIndexChanged += (sender, e) =>
             {
-                if (!_showing && _binding != null)
-                    _edited = true;
+                if (_showing || _binding == null)
+                    return;
+                if (!_edited)
+                    _before = _binding.Value(ObjectNameCombo);
+                _edited = true;
+                Entry entry = _combo.SelectedItem as Entry;
+                if (entry != null)
+                    _binding.Put(ObjectNameCombo, entry.Value);
             };
         }
 
@@ -484,7 +494,7 @@ namespace DRAVEVIO.DTM500.Library
             ShowValues();
         }
 
-        /// <summary>Writes the edit to the item; it stays edited when the item refuses it.</summary>
+        /// <summary>Keeps the choice in the item; it stays edited when the item refuses it.</summary>
         void IDTGItemControl.CommitEdit()
         {
             Entry entry = _combo.SelectedItem as Entry;
@@ -495,9 +505,11 @@ namespace DRAVEVIO.DTM500.Library
             }
         }
 
-        /// <summary>Drops the edit and shows the item value.</summary>
+        /// <summary>Puts the value from before the edit back into the item and shows it.</summary>
         void IDTGItemControl.DiscardEdit()
         {
+            if (_edited && _binding != null && _before != null)
+                _binding.Put(ObjectNameCombo, _before);
             _edited = false;
             ShowValues();
         }

@@ -1,14 +1,19 @@
 // Stand-in for the maker's status bar (DRAVEVIO.DTM500.Library.DTGStatusBar): a status strip that
-// shows the connection, the data source, the instance data set, the diagnosis state, the user
-// role and a progress bar, as the view sets them.
+// shows the connection (following the DTM's connect item once the view's item handler binds it),
+// the data source, the instance data set, the diagnosis state, the user role and a progress bar,
+// as the view sets them.
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace DRAVEVIO.DTM500.Library
 {
     /// <summary>The status strip at the bottom of a view.</summary>
-    public class DTGStatusBar : UserControl
+    public class DTGStatusBar : UserControl, IDTGItemControl
     {
         #region Fields
+
+        private const string ConnectItem = "&&private&&Connect";
+        private DTGItemBinding _binding;
 
         private readonly StatusStrip _statusStrip = new StatusStrip();
         private readonly ToolStripStatusLabel _connectionLabel = new ToolStripStatusLabel();
@@ -135,6 +140,60 @@ namespace DRAVEVIO.DTM500.Library
 
         /// <summary>Sequences whose progress the bar would follow; kept.</summary>
         public string[] SequenceObjects { get; set; } = new string[0];
+
+        #endregion
+
+        #region IDTGItemControl
+
+        /// <summary>The DTM's connect item.</summary>
+        IEnumerable<string> IDTGItemControl.ItemNames
+        {
+            get { yield return ConnectItem; }
+        }
+
+        /// <summary>The status bar takes no edits.</summary>
+        DataState IDTGItemControl.EditState
+        {
+            get { return DataState.Unchanged; }
+        }
+
+        /// <summary>Binds the bar and shows the connection.</summary>
+        void IDTGItemControl.Bind(DTGItemBinding binding)
+        {
+            _binding = binding;
+            ShowConnection();
+        }
+
+        /// <summary>Releases the bar from its binding.</summary>
+        void IDTGItemControl.Unbind(DTGItemBinding binding)
+        {
+            if (_binding == binding)
+                _binding = null;
+        }
+
+        /// <summary>Shows the connection.</summary>
+        void IDTGItemControl.ShowValues()
+        {
+            ShowConnection();
+        }
+
+        /// <summary>The status bar takes no edits.</summary>
+        void IDTGItemControl.CommitEdit()
+        {
+        }
+
+        /// <summary>The status bar takes no edits.</summary>
+        void IDTGItemControl.DiscardEdit()
+        {
+        }
+
+        /// <summary>Connected while the connect item is non-zero, NotConnected otherwise.</summary>
+        private void ShowConnection()
+        {
+            uint code;
+            if (_binding != null && DTGItemBinding.ToCode(_binding.Value(ConnectItem), out code))
+                ConnectionState = code != 0 ? ConnectionState.Connected : ConnectionState.NotConnected;
+        }
 
         #endregion
     }
