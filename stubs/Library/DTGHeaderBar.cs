@@ -75,6 +75,7 @@ namespace DRAVEVIO.DTM500.Library
             _deviceButton.Click += (sender, e) => Raise(DeviceButtonClick);
             _toDeviceButton.Click += (sender, e) => Raise(ToDeviceButtonClick);
             _fromDeviceButton.Click += (sender, e) => Raise(FromDeviceClick);
+            _toolStrip.MouseEnter += (sender, e) => TranslateToolTips();
             _identificationPanel.Dock = DockStyle.Fill;
             _toolStrip.Dock = DockStyle.Top;
             _menuStrip.Dock = DockStyle.Top;
@@ -115,6 +116,25 @@ namespace DRAVEVIO.DTM500.Library
         {
             if (handler != null)
                 handler(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Replaces the tool tips' resource ids (the designers set ids) by their texts, through the
+        /// view holding the bar, when the mouse enters the tool bar; an id without a text stays.
+        /// </summary>
+        private void TranslateToolTips()
+        {
+            IResource resource = null;
+            for (Control parent = Parent; parent != null && resource == null; parent = parent.Parent)
+                resource = parent as IResource;
+            if (resource == null)
+                return;
+            foreach (ToolStripItem item in _toolStrip.Items)
+            {
+                string text = string.IsNullOrEmpty(item.ToolTipText) ? null : resource.GetTextFromResource(item.ToolTipText);
+                if (!string.IsNullOrEmpty(text))
+                    item.ToolTipText = text;
+            }
         }
 
         #endregion
