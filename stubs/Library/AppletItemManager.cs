@@ -29,7 +29,6 @@ namespace DRAVEVIO.DTM500.Library
         private readonly Dictionary<int, IView> _views = new Dictionary<int, IView>();
         private readonly Queue<string> _pendingSequences = new Queue<string>();
         private readonly List<string> _sequenceLog = new List<string>();
-        private readonly Dictionary<string, object> _database = new Dictionary<string, object>(StringComparer.Ordinal);
         private int _nextViewHandle = 1;
         private bool _sequenceRunning;
         private string _abortRequested;
@@ -500,12 +499,14 @@ namespace DRAVEVIO.DTM500.Library
 
         #region Data sets
 
-        /// <summary>Keeps the device parameters' instance values as the database's data set.</summary>
+        /// <summary>Logs the device parameters whose instance values are saved as the database's data set.</summary>
         internal void SaveDataSet()
         {
+            List<string> saved = new List<string>();
             foreach (AppletItem item in _items)
                 if (item.ItemType == DTGSVItemType.SVDD && !item.Name.StartsWith("&&", StringComparison.Ordinal))
-                    _database[item.Name] = item.Value;
+                    saved.Add(item.Name + " = " + Convert.ToString(item.Value, CultureInfo.InvariantCulture));
+            Console.WriteLine("[DEBUG] Instance data saved to the database: " + string.Join(", ", saved));
         }
 
         /// <summary>Logs the device parameters whose instance value differs from the device.</summary>

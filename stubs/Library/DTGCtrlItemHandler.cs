@@ -287,7 +287,7 @@ namespace DRAVEVIO.DTM500.Library
             TranslateButtons(view, binding);
         }
 
-        /// <summary>Shows the texts of the button bars under a control: the designers set resource ids.</summary>
+        /// <summary>Shows the texts of the button bars and the header bars' tool tips under a control: the designers set resource ids.</summary>
         private static void TranslateButtons(Control parent, DTGItemBinding binding)
         {
             foreach (Control child in parent.Controls)
@@ -300,6 +300,9 @@ namespace DRAVEVIO.DTM500.Library
                     buttons.Button3Text = binding.Translate(buttons.Button3Text);
                     buttons.Button4Text = binding.Translate(buttons.Button4Text);
                 }
+                DTGHeaderBar header = child as DTGHeaderBar;
+                if (header != null)
+                    header.TranslateToolTips(binding);
                 TranslateButtons(child, binding);
             }
         }

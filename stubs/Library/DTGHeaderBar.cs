@@ -75,7 +75,6 @@ namespace DRAVEVIO.DTM500.Library
             _deviceButton.Click += (sender, e) => Raise(DeviceButtonClick);
             _toDeviceButton.Click += (sender, e) => Raise(ToDeviceButtonClick);
             _fromDeviceButton.Click += (sender, e) => Raise(FromDeviceClick);
-            _toolStrip.MouseEnter += (sender, e) => TranslateToolTips();
             _identificationPanel.Dock = DockStyle.Fill;
             _toolStrip.Dock = DockStyle.Top;
             _menuStrip.Dock = DockStyle.Top;
@@ -118,23 +117,11 @@ namespace DRAVEVIO.DTM500.Library
                 handler(this, EventArgs.Empty);
         }
 
-        /// <summary>
-        /// Replaces the tool tips' resource ids (the designers set ids) by their texts, through the
-        /// view holding the bar, when the mouse enters the tool bar; an id without a text stays.
-        /// </summary>
-        private void TranslateToolTips()
+        /// <summary>Replaces the tool tips' resource ids (the designers set ids) by their texts.</summary>
+        internal void TranslateToolTips(DTGItemBinding binding)
         {
-            IResource resource = null;
-            for (Control parent = Parent; parent != null && resource == null; parent = parent.Parent)
-                resource = parent as IResource;
-            if (resource == null)
-                return;
             foreach (ToolStripItem item in _toolStrip.Items)
-            {
-                string text = string.IsNullOrEmpty(item.ToolTipText) ? null : resource.GetTextFromResource(item.ToolTipText);
-                if (!string.IsNullOrEmpty(text))
-                    item.ToolTipText = text;
-            }
+                item.ToolTipText = binding.Translate(item.ToolTipText);
         }
 
         #endregion
