@@ -537,11 +537,15 @@ namespace FSx400DTM
                             dt.Rows.Add("", this._esalwaysView.LoadResString(cmb.CaptionLabel), cmb.Text);
                         }
                         TableLayoutPanel dpgcontrol = childControl as TableLayoutPanel;
+                        if (childControl == this.grpCompensationSetting)
+                        {
+                            dpgcontrol = this.tableLayoutPanel1;
+                        }
                         if (dpgcontrol != null)
                         {
 
                             // The loop goes one level into a table that is a direct child of the
-                            // group box.
+                            // group box, or the compensation table inside its nested group box.
                             foreach (Object ctrl1 in dpgcontrol.Controls)
                             {
                                 txtctrl = ctrl1 as DTGLabelTextUnit;
