@@ -112,7 +112,8 @@ namespace FSx400.Tests
             }
 
             Assert.Contains("SELF_DIAGNOSIS_CHECK:Finished", _host.Dtm.Manager.SequenceLog);
-            Assert.Contains("Sensor Self Check action done successfully", shown);
+            Assert.Single(shown, "Sensor Self Check action done successfully");
+            Assert.True(Ui.Find<Button>(_host.View, "btnSensorSelfCheck").Enabled);
         }
 
         [Fact]

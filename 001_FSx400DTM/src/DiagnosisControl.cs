@@ -19,6 +19,7 @@ namespace FSx400DTM
         /// </summary>
         internal CultureInfo ObjCurrentCulture = new CultureInfo(1033);
         private uint _coordinatorOperatingMode = 0;
+        private bool _selfCheckPending;
         internal DTGSVItems _objDtgItems;
         internal IAlwaysView _objalwaysView;
         private Button btnSensorSelfCheck;
@@ -33,6 +34,8 @@ namespace FSx400DTM
         public DiagnosisControl()
         {
             InitializeComponent();
+            backgroundWorker1.DoWork += backgroundWorker1_DoWork;
+            backgroundWorker1.RunWorkerCompleted += backgroundWorker1_RunWorkerCompleted;
           
         }
 
@@ -131,6 +134,7 @@ namespace FSx400DTM
             // Only 0 gives a message. Any other value just re-enables the button.
             if (_coordinatorOperatingMode == 0)
             {
+                _selfCheckPending = false;
                 MessageBox.Show("Sensor Self Check action done successfully");
             }
 
@@ -143,15 +147,31 @@ namespace FSx400DTM
             // cleared the flag.
             _objDtgItems.PutItemValue("SELF_DIAGNOSIS", 1);
 
+            btnSensorSelfCheck.Enabled = false;
+            _selfCheckPending = true;
+
             _objalwaysView.StartSequence("SELF_DIAGNOSIS_CHECK", true);
 
+            // Waits 10000 ms on a worker thread. If NotifyChanged has not reported success by then,
+            // the result is read back in backgroundWorker1_RunWorkerCompleted.
+            if (_selfCheckPending && !backgroundWorker1.IsBusy)
+            {
+                backgroundWorker1.RunWorkerAsync();
+            }
+        }
 
-            btnSensorSelfCheck.Enabled = false;
-
-            // Waits a fixed 10000 ms on the calling thread before reading the result back. Any
-            // SetRules call queued by NotifyChanged in the meantime runs only after this handler
-            // returns.
+        private void backgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
             System.Threading.Thread.Sleep(10000);
+        }
+
+        private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            if (!_selfCheckPending)
+            {
+                return;
+            }
+            _selfCheckPending = false;
 
             _coordinatorOperatingMode = Convert.ToUInt32(_objDtgItems.GetItemCurrentValue("SELF_DIAGNOSIS"), ObjCurrentCulture.NumberFormat);
 
