@@ -93,6 +93,15 @@ namespace FSx400.Tests
         }
 
         [Fact]
+        public void Opened_offline_the_view_is_disabled()
+        {
+            FrameHost offline = FrameHost.Open("Diagnostics", false);
+            Ui.Pump();
+            Assert.False(offline.View.Enabled);
+            Ui.Close(offline);
+        }
+
+        [Fact]
         public void Self_diagnosis_runs_and_its_result_shows()
         {
             List<string> shown = new List<string>();

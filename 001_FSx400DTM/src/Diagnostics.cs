@@ -995,10 +995,10 @@ namespace FSx400DTM
 
                 object value = _objSvItems.GetItemCurrentValue(objItem);
 
-                // Any notification for this item enables the whole control; its value is not read.
+                // The item's value enables or disables the whole control.
                 if (objItem.ItemName == "&&private&&Connect")
                 {
-                    _blnConnected = true;
+                    _blnConnected = Convert.ToBoolean(value, _objCurrentCulture.NumberFormat);
                     EnableDisableGUI();
                 }
 
