@@ -118,6 +118,7 @@ namespace FSx400.Tests
             Ui.Pump();
             Assert.True(buttons.ShowButton1);
             Assert.True(Header.EnableToDeviceButton);
+            Assert.True(Header.HeaderBarToolStripPrintButton.Enabled);
 
             Manager.SetValue("&&private_Fdt&&Locked", 1u);
             Ui.Pump();

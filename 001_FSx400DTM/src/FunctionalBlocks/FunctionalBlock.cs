@@ -1199,6 +1199,10 @@ namespace FSx400DTM.Src.FunctionalBlocks
                 dtgButtonControl1.ShowButton3 = true;
                 dtgButtonControl1.ShowButton4 = false;
                 dtgButtonControl1.Button4Enabled = false;
+                RulesOnConnect();
+                dtgHeaderBar1.HeaderBarToolStripPrintButton.Enabled = true;
+                dtgHeaderBar1.PrintToolStripMenuItem.Enabled = true;
+                dtgHeaderBar1.SaveToDatabaseToolStripMenuItem.Enabled = true;
             }
 
 
