@@ -234,9 +234,9 @@ namespace FSx400SAV
 				//both values are null - no need for any changes
 				return false;
 			}
-			else if (arrBase != null && arrCmp.Length != arrBase.Length)
+			else if (arrBase == null || arrCmp == null || arrCmp.Length != arrBase.Length)
 			{
-				//lengths dont match so definetly diff
+				//one is missing or lengths dont match so definetly diff
 				return false;
 			}
 			else
