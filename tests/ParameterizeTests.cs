@@ -246,6 +246,7 @@ namespace FSx400.Tests
             Assert.False(buttons.ShowButton4);
             Assert.True(Header.EnableToDeviceButton);
             Assert.True(Header.EnableFromDeviceButton);
+            Assert.True(Header.HeaderBarToolStripPrintButton.Enabled);
         }
 
         [Fact]

@@ -242,14 +242,18 @@ namespace FSx400DTM
            }
        }
         /// <summary>
-        /// Sets buttons from the lock state first, then lets the user level override it. Print is
-        /// re-enabled on every call so that only the observer level turns it off.
+        /// Sets buttons from the lock state first, then lets the user level override it. Print,
+        /// save and the device buttons are re-enabled on every call so that only the user level
+        /// turns them off.
         /// </summary>
         private void ApplyUserAccess()
         {
             _blnFdtLocked = Convert.ToBoolean(_objSvItems.GetItemCurrentValue("&&private_Fdt&&Locked"), _objAlwaysView.CurrentFrameCulture.NumberFormat);
             dtgHeaderBar1.HeaderBarToolStripPrintButton.Enabled = true;
             dtgHeaderBar1.PrintToolStripMenuItem.Enabled = true;
+            dtgHeaderBar1.SaveToDatabaseToolStripMenuItem.Enabled = true;
+            dtgHeaderBar1.EnableButtonDevice = true;
+            dtgHeaderBar1.EnableToDeviceButton = true;
 
             // Locked shows only the second button, relabelled Close; unlocked shows OK, Cancel and
             // Apply.

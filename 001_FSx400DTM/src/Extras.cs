@@ -538,6 +538,7 @@ namespace FSx400DTM
             // all buttons are enabled by default
             dtgHeaderBar1.HeaderBarToolStripPrintButton.Enabled = true;
             dtgHeaderBar1.PrintToolStripMenuItem.Enabled = true;
+            dtgHeaderBar1.SaveToDatabaseToolStripMenuItem.Enabled = true;
 
             if (_blnFdtLocked)
             {

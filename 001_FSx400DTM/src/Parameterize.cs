@@ -1535,10 +1535,13 @@ namespace FSx400DTM
 					dtgButtonControl1.ShowButton3 = true;
 					dtgButtonControl1.ShowButton4 = false;
 					dtgButtonControl1.Button4Enabled = false;
+					DTMHelper.EnableDisableHeaderButton(_blnConnected, dtgHeaderBar1);
+					dtgHeaderBar1.HeaderBarToolStripPrintButton.Enabled = true;
+					dtgHeaderBar1.PrintToolStripMenuItem.Enabled = true;
+					dtgHeaderBar1.SaveToDatabaseToolStripMenuItem.Enabled = true;
 				}
 				// Device buttons are only granted in this block while the connection is online.
-				// When offline, they keep whatever state the block above or an earlier call left
-				// them in.
+				// When offline, they keep the state the block above set.
 				if (_connectState == ConnectState.DTM_CONNECTION_ONLINE)
 				{
 					if (_objAlwaysView.UserLevel == SV4USER.MAINTENANCE ||

@@ -525,10 +525,11 @@ namespace FSx400DTM
             // user level event. A numeric item value counts as true when it is nonzero.
             _blnFdtLocked = Convert.ToBoolean(_objSvItems.GetItemCurrentValue("&&private_Fdt&&Locked"), _objAlwaysView.CurrentFrameCulture.NumberFormat);
 
-            // Printing is re-enabled first, so a GUEST restriction is lifted when the level
-            // changes.
+            // Printing and saving are re-enabled first, so a GUEST or WEB restriction is lifted
+            // when the level changes.
             dtgHeaderBar1.HeaderBarToolStripPrintButton.Enabled = true;
             dtgHeaderBar1.PrintToolStripMenuItem.Enabled = true;
+            dtgHeaderBar1.SaveToDatabaseToolStripMenuItem.Enabled = true;
 
             // Locked shows only button 2, labelled Close. Unlocked shows OK, Cancel and Apply.
             // Button 2 keeps the Cancel handler whatever its label, so Close still asks, switches
