@@ -61,12 +61,12 @@ namespace FSx400DTM
             dt.Rows.Add(new[] { "Plant/Customize", "", "" });
             sa = DTMHelper.objSvItems.FncEnumFromDdm2String("ENUM_MediumType");
             dt.Rows.Add(new[] { "", "Medium Type", DTMHelper.ObjAlwaysView.LoadResString(DTGHelper.FncStringValFromEnmString(ref sa,DTMHelper.GetUIntObjectValue("SVMeasurement_MediumType"))) });
-            // These branches read the cached fields _coordinatorOperatingMode,
+            // These branches read the cached fields _svMeasurementMediumType,
             // _mVMeasurementliquidCorrection, _mVMeasurementgasDensitySelection and
             // _mVMeasurementSteamPwrrFR rather than fetching them here. Those fields must already
             // hold current values before this method is called. A mode other than 0, 1 or 2 adds
             // no rows to this section.
-            if (_coordinatorOperatingMode == 0)
+            if (_svMeasurementMediumType == 0)
             {
                 sa = DTMHelper.objSvItems.FncEnumFromDdm2String("_LIQUIDCORRECTION");
                 dt.Rows.Add(new[] { "", "Liquid Mass Corr.", DTMHelper.ObjAlwaysView.LoadResString( DTGHelper.FncStringValFromEnmString(ref sa, DTMHelper.GetUIntObjectValue("MVMeasurement_liquidCorrection")))});
@@ -100,7 +100,7 @@ namespace FSx400DTM
                 sa = DTMHelper.objSvItems.FncEnumFromDdm2String("ENUM_TEMPERATURE");
                 dt.Rows.Add(new[] { "", "2nd Temperature", DTMHelper.GetFloatObjectValue("Mapper_dvOutletTObj") + " " + DTMHelper.ObjAlwaysView.LoadResString(DTGHelper.FncStringValFromEnmString(ref sa, DTMHelper.GetUIntObjectValue("Mapper_dvOutletTUnitCode"))) });
             }
-            else if (_coordinatorOperatingMode == 1)
+            else if (_svMeasurementMediumType == 1)
             {
                 sa = DTMHelper.objSvItems.FncEnumFromDdm2String("_GAS_MASS_COMPUTATION");
                 dt.Rows.Add(new[] { "", "Gas Density Selec.", DTMHelper.ObjAlwaysView.LoadResString(DTGHelper.FncStringValFromEnmString(ref sa, DTMHelper.GetUIntObjectValue("MVMeasurement_gasDensitySelection"))) });
@@ -127,7 +127,7 @@ namespace FSx400DTM
                 dt.Rows.Add(new[] { "", "Pressure(a)", DTMHelper.GetFloatObjectValue("Mapper_dvPressureObj_value") + " " + DTMHelper.ObjAlwaysView.LoadResString(DTGHelper.FncStringValFromEnmString(ref sa, DTMHelper.GetUIntObjectValue("Mapper_dvPressureUnitCode"))) });
                 dt.Rows.Add(new[] { "", "Gas Content", DTMHelper.GetFloatObjectValue("Mapper_dvContent_100") + "%" });
             }
-            else if (_coordinatorOperatingMode == 2)
+            else if (_svMeasurementMediumType == 2)
             {
                 sa = DTMHelper.objSvItems.FncEnumFromDdm2String("_STEAMTYPE");
                 dt.Rows.Add(new[] { "", "Water/Steam Type", DTMHelper.ObjAlwaysView.LoadResString( DTGHelper.FncStringValFromEnmString(ref sa, DTMHelper.GetUIntObjectValue("MVMeasurement_steamType"))) });

@@ -13,7 +13,7 @@ namespace FSx400DTM
         #region " Private Declaration Section "
 
         private IAlwaysView _alwaysView = null;
-        private uint _coordinatorOperatingMode = 0;
+        private uint _svMeasurementMediumType = 0;
         private uint _mVMeasurementgasDensitySelection = 0;
         private uint _mVMeasurementliquidCorrection = 0;
         private DTGSVItems _objDtgItems;
@@ -156,7 +156,7 @@ namespace FSx400DTM
                         // The field is written before SetRules runs because SetRules reads it.
                         // Convert.ToUInt32 turns a null value into 0, which selects the liquid
                         // layout, and it throws on negative, non-numeric or out-of-range input.
-                        _coordinatorOperatingMode = Convert.ToUInt32(_objDtgItems.GetItemCurrentValue("SVMeasurement_MediumType"), ObjCurrentCulture.NumberFormat);
+                        _svMeasurementMediumType = Convert.ToUInt32(_objDtgItems.GetItemCurrentValue("SVMeasurement_MediumType"), ObjCurrentCulture.NumberFormat);
                         if (this.InvokeRequired)
                         {
                             // Off the UI thread SetRules is only posted, and the break skips the
@@ -553,11 +553,11 @@ namespace FSx400DTM
 
             // Layout runs before the damping and tooltip steps. All three read the medium-type
             // field stored by NotifyChanged.
-            AddControlsToLayoutPnel(_coordinatorOperatingMode);
+            AddControlsToLayoutPnel(_svMeasurementMediumType);
 
-            AddUnitControlsToLayoutPnel(_coordinatorOperatingMode);
+            AddUnitControlsToLayoutPnel(_svMeasurementMediumType);
 
-            AddDampingControlsToLayoutPnel(_coordinatorOperatingMode);
+            AddDampingControlsToLayoutPnel(_svMeasurementMediumType);
 
             SetControls();
 

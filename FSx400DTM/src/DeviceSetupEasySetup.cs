@@ -17,7 +17,7 @@ namespace FSx400DTM
     {
         IAlwaysView _esalwaysView;
         bool isbuttonpressed = false;
-        uint _coordinatorOperatingMode = 0;
+        uint _svMeasurementMediumType = 0;
         uint _mVMeasurementgasDensitySelection = 0;
         uint _mVMeasurementliquidCorrection = 0;
         DTGSVItems _esobjDtgItems = null;
@@ -152,8 +152,7 @@ namespace FSx400DTM
         /// </summary>
         public ViewResult NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
         {
-            DTGSVItem objItem = null;
-            objItem = this._esobjDtgItems.GetItemByHandle(lAppletItemHandle);
+            DTGSVItem objItem = this._esobjDtgItems.GetItemByHandle(lAppletItemHandle);
 
             if (objItem == null || objItem.ItemName == null)
                 return ViewResult.OK;
@@ -163,7 +162,7 @@ namespace FSx400DTM
                 case "SVMeasurement_MediumType":
                     // Raw values are parsed with the fixed culture from ObjCurrentCulture, except
                     // the autozero status, which uses the frame culture.
-                    this._coordinatorOperatingMode = Convert.ToUInt32(this._esobjDtgItems.GetItemCurrentValue("SVMeasurement_MediumType"), this.ObjCurrentCulture.NumberFormat);
+                    this._svMeasurementMediumType = Convert.ToUInt32(this._esobjDtgItems.GetItemCurrentValue("SVMeasurement_MediumType"), this.ObjCurrentCulture.NumberFormat);
 
                     if (this.InvokeRequired)
                     {
@@ -313,28 +312,28 @@ namespace FSx400DTM
             // The array always has four entries. Saturated steam and the default-setting type set
             // the first two to 255, superheated steam sets all four, and the rest stay 0. Any
             // other steam type writes nothing.
-            int[] gassevalues = new int[4];
+            int[] densitySelectionLimits = new int[4];
             switch (this._mVMeasurementsteamType)
             {
                 case (int)dtTypeSteamType.steamTypeSatSaturatedSteam:
-                    gassevalues[0] = 255;
-                    gassevalues[1] = 255;
+                    densitySelectionLimits[0] = 255;
+                    densitySelectionLimits[1] = 255;
                     // This name, with its prefix, must match the registration in
                     // SetAppletItemManagRef.
-                    this._esobjDtgItems.PutItemValue("&&ObjectLimit&&Coordinator_actualDensitySelection", gassevalues);
+                    this._esobjDtgItems.PutItemValue("&&ObjectLimit&&Coordinator_actualDensitySelection", densitySelectionLimits);
                     break;
                 case (int)dtTypeSteamType.steamTypeSHSuperheatedSteam:
-                    gassevalues[0] = 255;
-                    gassevalues[1] = 255;
-                    gassevalues[2] = 255;
-                    gassevalues[3] = 255;
-                    this._esobjDtgItems.PutItemValue("&&ObjectLimit&&Coordinator_actualDensitySelection", gassevalues);
+                    densitySelectionLimits[0] = 255;
+                    densitySelectionLimits[1] = 255;
+                    densitySelectionLimits[2] = 255;
+                    densitySelectionLimits[3] = 255;
+                    this._esobjDtgItems.PutItemValue("&&ObjectLimit&&Coordinator_actualDensitySelection", densitySelectionLimits);
                     break;
 
                 case (int)dtTypeSteamType.steamTypeAccord160InDefaultSetting:
-                     gassevalues[0] = 255;
-                     gassevalues[1] = 255;
-                     this._esobjDtgItems.PutItemValue("&&ObjectLimit&&Coordinator_actualDensitySelection", gassevalues);
+                     densitySelectionLimits[0] = 255;
+                     densitySelectionLimits[1] = 255;
+                     this._esobjDtgItems.PutItemValue("&&ObjectLimit&&Coordinator_actualDensitySelection", densitySelectionLimits);
                     break;
             }
         }
@@ -431,7 +430,7 @@ namespace FSx400DTM
                     else if (this._mVMeasurementliquidCorrection == (int)dtTypeLiquidCorrection.liquidVolumeExpand)
                         this.tableLayoutPanel1.Controls.Add(this.txtVolumeExpCoef, 1, 1);
 
-                    if ((this._mVMeasurementliquidCorrection == (int)dtTypeLiquidCorrection.liquidDensityExpand) || ((int)this._mVMeasurementliquidCorrection == (int)dtTypeLiquidCorrection.liquidVolumeExpand))
+                    if ((this._mVMeasurementliquidCorrection == (int)dtTypeLiquidCorrection.liquidDensityExpand) || (this._mVMeasurementliquidCorrection == (int)dtTypeLiquidCorrection.liquidVolumeExpand))
                         this.tableLayoutPanel1.Controls.Add(this.txtRefDensity, 0, 2);
 
                     // With no correction, cell (1,1) would otherwise stay empty, so reference
@@ -483,7 +482,7 @@ namespace FSx400DTM
             // the controls, and the fields keep them, so the layout step can add them again in new
             // cells.
             this.tableLayoutPanel1.Controls.Clear();
-            AddControlsToLayoutPnel(this._coordinatorOperatingMode);
+            AddControlsToLayoutPnel(this._svMeasurementMediumType);
         }
 
         private void UpdateToolTipsAfterUnitsChange(string affectedObjectName)
@@ -518,47 +517,42 @@ namespace FSx400DTM
                 GroupBox groupBox = c as GroupBox;
                 if (groupBox != null)
                 {
-                    GroupBox grpcontrol = groupBox;
-                    dt.Rows.Add(grpcontrol.Text, "", "");
-                    foreach (Object childControl in grpcontrol.Controls)
+                    dt.Rows.Add(groupBox.Text, "", "");
+                    foreach (Object childControl in groupBox.Controls)
                     { 
                         DTGLabelTextUnit txtctrl = childControl as DTGLabelTextUnit;
                         if (txtctrl != null && txtctrl.Visible)
                         {
-                            DTGLabelTextUnit txt = txtctrl;
                             // The text and unit are joined with a space, for example "12.50" and
                             // "%" give "12.50 %". An empty unit leaves a trailing space.
-                            dt.Rows.Add("", this._esalwaysView.LoadResString(txt.CaptionLabel), txt.Text + " " + txt.CaptionUnit);
+                            dt.Rows.Add("", this._esalwaysView.LoadResString(txtctrl.CaptionLabel), txtctrl.Text + " " + txtctrl.CaptionUnit);
                         }
                         DTGLblCmbUnit cmbctrl = childControl as DTGLblCmbUnit;
                         if (cmbctrl != null && cmbctrl.Visible)
                         {
-                            DTGLblCmbUnit cmb = cmbctrl;
-                            dt.Rows.Add("", this._esalwaysView.LoadResString(cmb.CaptionLabel), cmb.Text);
+                            dt.Rows.Add("", this._esalwaysView.LoadResString(cmbctrl.CaptionLabel), cmbctrl.Text);
                         }
-                        TableLayoutPanel dpgcontrol = childControl as TableLayoutPanel;
+                        TableLayoutPanel tablePanel = childControl as TableLayoutPanel;
                         if (childControl == this.grpCompensationSetting)
                         {
-                            dpgcontrol = this.tableLayoutPanel1;
+                            tablePanel = this.tableLayoutPanel1;
                         }
-                        if (dpgcontrol != null)
+                        if (tablePanel != null)
                         {
 
                             // The loop goes one level into a table that is a direct child of the
                             // group box, or the compensation table inside its nested group box.
-                            foreach (Object ctrl1 in dpgcontrol.Controls)
+                            foreach (Object ctrl1 in tablePanel.Controls)
                             {
                                 txtctrl = ctrl1 as DTGLabelTextUnit;
                                 if (txtctrl != null && txtctrl.Visible)
                                 {
-                                    DTGLabelTextUnit txt = txtctrl;
-                                    dt.Rows.Add("", this._esalwaysView.LoadResString(txt.CaptionLabel), txt.Text + " " + txt.CaptionUnit);
+                                    dt.Rows.Add("", this._esalwaysView.LoadResString(txtctrl.CaptionLabel), txtctrl.Text + " " + txtctrl.CaptionUnit);
                                 }
                                 cmbctrl = ctrl1 as DTGLblCmbUnit;
                                 if (cmbctrl != null && cmbctrl.Visible)
                                 {
-                                    DTGLblCmbUnit cmb = cmbctrl;
-                                    dt.Rows.Add("", this._esalwaysView.LoadResString(cmb.CaptionLabel), cmb.Text);
+                                    dt.Rows.Add("", this._esalwaysView.LoadResString(cmbctrl.CaptionLabel), cmbctrl.Text);
                                 }
                             }
 
@@ -679,11 +673,10 @@ namespace FSx400DTM
 
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback objAlwaysCallback = _objFDTManagerRef.FetchStartAlwaysView();
-                    _esalwaysView = ((IAlwaysView)objAlwaysCallback);
+                    _esalwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
 
-                _objIView = (IView)this;
+                _objIView = this;
 
                 if (_objFDTManagerRef != null)
                 {
@@ -700,7 +693,7 @@ namespace FSx400DTM
                 // The form is identified by the full type name, "FSx400DTM.DeviceSetupEasySetup".
                 // Any nonzero code counts as failure.
                 GeneralCodes objViewResult = _objAppManager.fncStartFormbyRef(ref _objIView, typeof(DeviceSetupEasySetup).ToString());
-                if ((uint)objViewResult != 0)
+                if (objViewResult != GeneralCodes.SUCCESS)
                 {
                     return false;
                 }
