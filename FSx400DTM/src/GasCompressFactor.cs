@@ -329,32 +329,31 @@ namespace FSx400DTM
         // example, minP 0 and maxP 9 give 0, 3, 6, 9, and minT 10 and maxT 30 give 10, 20, 30.
         double stepP = (maxP - minP) / 3;
         double stepT = (maxT - minT) / 2;
-        int p = 0, t = 0;
-        DTMHelper.UpdateFloatSVDObject("MVMeasurement_CFPressArrayObj_value_" + t, (float)minP);
-        DTMHelper.UpdateFloatSVDObject("MVMeasurement_CFTempArrayObj_value_" + p, (float)minT);
+        int temperatureIndex = 0, pressureIndex = 0;
+        DTMHelper.UpdateFloatSVDObject("MVMeasurement_CFPressArrayObj_value_" + pressureIndex, (float)minP);
+        DTMHelper.UpdateFloatSVDObject("MVMeasurement_CFTempArrayObj_value_" + temperatureIndex, (float)minT);
         DTMHelper.UpdateFloatSVDObject("MVMeasurement_CFPressArrayObj_value_3", (float)maxP);
         DTMHelper.UpdateFloatSVDObject("MVMeasurement_CFTempArrayObj_value_2", (float)maxT);
-        // Here t indexes pressure and p indexes temperature. The inner write runs only on the
-        // first pass, so temperature index 1 is written once.
-        for (t = 1; t <= 2; t++)
+        // The inner write runs only on the first pass, so temperature index 1 is written once.
+        for (pressureIndex = 1; pressureIndex <= 2; pressureIndex++)
         {
-          double value = minP + stepP * t;
-          DTMHelper.UpdateFloatSVDObject("MVMeasurement_CFPressArrayObj_value_" + t, (float)value);
-          for (p = 1; p <= 1; p++)
+          double value = minP + stepP * pressureIndex;
+          DTMHelper.UpdateFloatSVDObject("MVMeasurement_CFPressArrayObj_value_" + pressureIndex, (float)value);
+          for (temperatureIndex = 1; temperatureIndex <= 1; temperatureIndex++)
           {
-            if (t == 1)
+            if (pressureIndex == 1)
             {
-              double value1 = minT + stepT * p;
-              DTMHelper.UpdateFloatSVDObject("MVMeasurement_CFTempArrayObj_value_" + p, (float)value1);
+              double value1 = minT + stepT * temperatureIndex;
+              DTMHelper.UpdateFloatSVDObject("MVMeasurement_CFTempArrayObj_value_" + temperatureIndex, (float)value1);
             }
           }
         }
         // All 12 factors (4 by 3) are set to 1 after the ranges are written.
-        for (t = 0; t <= 3; t++)
+        for (pressureIndex = 0; pressureIndex <= 3; pressureIndex++)
         {
-          for (p = 0; p <= 2; p++)
+          for (temperatureIndex = 0; temperatureIndex <= 2; temperatureIndex++)
           {
-            DTMHelper.UpdateFloatSVDObject("MVMeasurement_compressFactorArray_" + (4 * p + t), (float)1);
+            DTMHelper.UpdateFloatSVDObject("MVMeasurement_compressFactorArray_" + (4 * temperatureIndex + pressureIndex), (float)1);
           }
         }
       }
@@ -441,40 +440,38 @@ namespace FSx400DTM
       dt.Rows.Add("GAS Compress factors", "", "");
       foreach (Object obj in this.Controls)
       {
-        var controls = obj as GroupBox;
-        if (controls != null)
+        var groupBox = obj as GroupBox;
+        if (groupBox != null)
         {
-          GroupBox gbx = controls;
-          if (gbx.Visible)
+          if (groupBox.Visible)
           {
-            dt.Rows.Add(gbx.Text, "", "");
+            dt.Rows.Add(groupBox.Text, "", "");
           }
           else
           {
             continue;
           }
-          foreach (Object obj1 in gbx.Controls)
+          foreach (Object obj1 in groupBox.Controls)
           {
             var labelTextUnit = obj1 as DTGLabelTextUnit;
             if (labelTextUnit != null && labelTextUnit.Visible)
             {
-              var lbl = labelTextUnit;
-              if (lbl.ObjectNameText.Contains("MVMeasurement_compressFactorArray"))
+              if (labelTextUnit.ObjectNameText.Contains("MVMeasurement_compressFactorArray"))
               {
-                string str = lbl.ObjectNameText;
+                string str = labelTextUnit.ObjectNameText;
                 // The suffix keeps the underscore and covers only the text after the last
                 // underscore. For example, "MVMeasurement_compressFactorArray_2_1" gives "_1" and
                 // the label "CompressFactor_1".
                 string strValue = str.Substring(str.LastIndexOf("_", StringComparison.Ordinal));
-                dt.Rows.Add("", "CompressFactor" + strValue, lbl.Text);
+                dt.Rows.Add("", "CompressFactor" + strValue, labelTextUnit.Text);
               }
               else
               {
-                string strUnit = lbl.CaptionUnit;
+                string strUnit = labelTextUnit.CaptionUnit;
                 // A caption of "Unit" is dropped so that it does not show as if it were a real
                 // unit.
                 if (strUnit != null && strUnit.Equals("Unit", StringComparison.OrdinalIgnoreCase)) strUnit = string.Empty; 
-                dt.Rows.Add("", _alwaysView.LoadResString(lbl.CaptionLabel), lbl.Text +" "+ strUnit);
+                dt.Rows.Add("", _alwaysView.LoadResString(labelTextUnit.CaptionLabel), labelTextUnit.Text +" "+ strUnit);
               }
               
             }
@@ -484,8 +481,7 @@ namespace FSx400DTM
             var lblCmbUnit = obj1 as DTGLblCmbUnit;
             if (lblCmbUnit != null && lblCmbUnit.Visible)
             {
-              var cmb = lblCmbUnit;
-              dt.Rows.Add("", _alwaysView.LoadResString(cmb.CaptionLabel), cmb.Text);
+              dt.Rows.Add("", _alwaysView.LoadResString(lblCmbUnit.CaptionLabel), lblCmbUnit.Text);
 
             }
 
