@@ -411,22 +411,20 @@ namespace FSx400DTM
 					if (dtm == null) return false;
 					
 					// If dtm is not an IFDTManagerCallback, _objAlwaysView stays null and
-					// registration is skipped. tmp stays false, so Init returns false.
+					// registration is skipped. registered stays false, so Init returns false.
 					_objFDTManagerRef = dtm as IFDTManagerCallback;
-					var tmp = false;
+					var registered = false;
 					if (_objFDTManagerRef != null)
 					{
-                        IDTMStartAlwaysCallback cbr =
-							(_objFDTManagerRef).FetchStartAlwaysView();
-                        _objAlwaysView = (FSx400SAV.IAlwaysView) cbr;
+                        _objAlwaysView = (FSx400SAV.IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
 					}
 
                     DTMHelper.ObjAlwaysView = _objAlwaysView;
 					_objIView = this;
 					if (_objFDTManagerRef != null)
-						tmp = _objFDTManagerRef.InvokeSVAppletRegisterView(ref _objIView, invokeId, functionCall);
+						registered = _objFDTManagerRef.InvokeSVAppletRegisterView(ref _objIView, invokeId, functionCall);
 					
-					if (!tmp)
+					if (!registered)
 					{
 						_objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR3,
 						                            "Returning since not registered.");
@@ -660,7 +658,7 @@ namespace FSx400DTM
 					DTGSVItem item = _svItems.GetItemByHandle(lAppletItemHandle);
 					// An unknown handle fails the notification without touching any state.
 					if (item == null) return ViewResult.FAIL;
-					object strItemValue = _svItems.GetItemCurrentValue(item);
+					object itemValue = _svItems.GetItemCurrentValue(item);
 					
 					// The connect item is handled ahead of the switch, and the switch still runs
 					// for it. The value is cast through Int16 to ConnectState, and only
@@ -688,7 +686,7 @@ namespace FSx400DTM
 								{
 									#region Set Dataset
 
-									_dblDataSet = Convert.ToDouble(strItemValue, _objAlwaysView.CurrentFrameCulture.NumberFormat);
+									_dblDataSet = Convert.ToDouble(itemValue, _objAlwaysView.CurrentFrameCulture.NumberFormat);
 
 									#region ManageDataset
 
@@ -720,7 +718,7 @@ namespace FSx400DTM
 							case "&&private&&PreparetoReleaseComm":
 						case "&&private&&PreparetoRelease":
 							{
-								bool bPrepareToRelease = Convert.ToBoolean(strItemValue, ObjCurrentCultureInfo.NumberFormat);
+								bool bPrepareToRelease = Convert.ToBoolean(itemValue, ObjCurrentCultureInfo.NumberFormat);
 								// The host asks this view to close. _blnDontSave is set first so
 								// PrepareToRelease does not show the save prompt during that
 								// close.
@@ -734,7 +732,7 @@ namespace FSx400DTM
 						case "&&private_Fdt&&Locked":
 							{
 								// A lock change re-evaluates which buttons are available.
-								_blnFdtLocked = Convert.ToBoolean(strItemValue, ObjCurrentCultureInfo.NumberFormat);
+								_blnFdtLocked = Convert.ToBoolean(itemValue, ObjCurrentCultureInfo.NumberFormat);
 								if (InvokeRequired)
 									BeginInvoke(new MethodInvoker(CheckAccess));
 								else CheckAccess();
@@ -1185,9 +1183,9 @@ namespace FSx400DTM
 			/// <summary>
 			/// Commits the changes and, on request, synchronises them with the device before closing
 			/// </summary>
-			/// <param name="sequanceName"></param>
+			/// <param name="sequenceName"></param>
 			/// <param name="caller"></param>
-			private void ConditionalClose(EnumCaller caller, string sequanceName)
+			private void ConditionalClose(EnumCaller caller, string sequenceName)
 			{
 				DialogResult rst = DialogResult.None;
 				dtgCtrlItemHandler1.CommitDataChanges();
@@ -1212,27 +1210,27 @@ namespace FSx400DTM
 					{
 						if (Math.Abs(_dblDataSet - 1) < double.Epsilon)
 						{
-							bool tmp = _objFDTManagerRef.NormalSequenceRequest(Guid.NewGuid().ToString(), sequanceName);
-							if (!tmp) _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR3, " Error starting Sequence " + sequanceName);
-							else _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR3, "Started Sequence " + sequanceName + " succesfully");		
+							bool started = _objFDTManagerRef.NormalSequenceRequest(Guid.NewGuid().ToString(), sequenceName);
+							if (!started) _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR3, " Error starting Sequence " + sequenceName);
+							else _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR3, "Started Sequence " + sequenceName + " succesfully");		
 						}
 						else if (Math.Abs(_dblDataSet - 2) < double.Epsilon)
 						{
                             _svItems.SaveToDatabase("");
-                            GeneralCodes sucess = _svItems.StartSequence(sequanceName);
+                            GeneralCodes sucess = _svItems.StartSequence(sequenceName);
 						if (sucess != GeneralCodes.SUCCESS)
-							_objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR3, " Error starting Sequence " + sequanceName
+							_objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR3, " Error starting Sequence " + sequenceName
 								+ "\nReason: " + sucess);
-						else _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR3, "Started Sequence " + sequanceName + " succesfully");
+						else _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR3, "Started Sequence " + sequenceName + " succesfully");
 						}	
 						
 					}
 					else if (Math.Abs(_dblDataSet - 2) < double.Epsilon)
 					{
-						 GeneralCodes sucess = _svItems.StartSequence(sequanceName);
+						 GeneralCodes sucess = _svItems.StartSequence(sequenceName);
 						if (sucess != GeneralCodes.SUCCESS)
-							_objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR3, " Error starting Sequence " + sequanceName);
-						else _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR3, "Started Sequence " + sequanceName + " succesfully");
+							_objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR3, " Error starting Sequence " + sequenceName);
+						else _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR3, "Started Sequence " + sequenceName + " succesfully");
 					}
 				}
 				else
@@ -1254,10 +1252,10 @@ namespace FSx400DTM
 						}
 						if (rst == DialogResult.Yes)
 						{
-							GeneralCodes sucess = _objAlwaysView.StartSequence(sequanceName, false);
+							GeneralCodes sucess = _objAlwaysView.StartSequence(sequenceName, false);
 							if (sucess != GeneralCodes.SUCCESS)
-								_objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR3, " Error starting Sequence " + sequanceName);
-							else _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR3, "Started Sequence " + sequanceName + " succesfully");		
+								_objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR3, " Error starting Sequence " + sequenceName);
+							else _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.ERROR3, "Started Sequence " + sequenceName + " succesfully");		
 						}
 					}
 				}
@@ -1281,7 +1279,7 @@ namespace FSx400DTM
 			    _objAlwaysView.UserLevelUpdate += objAlwaysView_UserLevelUpdate;
                 _objAlwaysView.FDTLockStatus += objAlwaysView_UserLevelUpdate;
                 _objAlwaysView.OnOperatingModeChanged +=
-                    _objAlwaysView_OnDownloadComplete;
+                    _objAlwaysView_OnOperatingModeChanged;
 
                 overview1.OverViewUIClicked += Overview1_OverViewUIClicked;
 			}
@@ -1301,7 +1299,7 @@ namespace FSx400DTM
                     ShowControl(e.GUI);
             }
 
-		    void _objAlwaysView_OnDownloadComplete(object sender, CustomEventArgs e)
+		    void _objAlwaysView_OnOperatingModeChanged(object sender, CustomEventArgs e)
 		    {
                 System.Threading.Thread.Sleep(3000);
                 _objAlwaysView.StartSequence("AfterOperatingModeWrite", false);
@@ -1348,7 +1346,7 @@ namespace FSx400DTM
 						_objAlwaysView.FDTLockStatus -= objAlwaysView_UserLevelUpdate;
 						_objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
 						_objAlwaysView.UserLevelUpdate -= objAlwaysView_UserLevelUpdate;
-                        _objAlwaysView.OnOperatingModeChanged -= _objAlwaysView_OnDownloadComplete;
+                        _objAlwaysView.OnOperatingModeChanged -= _objAlwaysView_OnOperatingModeChanged;
                         overview1.OverViewUIClicked -= Overview1_OverViewUIClicked;
 					}
 					dtgCtrlItemHandler1 = null;
@@ -1590,50 +1588,44 @@ namespace FSx400DTM
 					            dtgHeaderBar1.ShowMenuAndIdent = true;
 			}
 
-            private void LoadvaluesforAppId(Control appid, ref DataTable dt)
+            private void LoadvaluesforAppId(Control page, ref DataTable dt)
             {
                 // The page Tag becomes a section row and each group box a sub-heading indented by
                 // three spaces. Only visible label/text and label/combo fields become rows,
                 // including those one level inside a TableLayoutPanel.
-                dt.Rows.Add(appid.Tag, "", "");
-                foreach (var c in appid.Controls)
+                dt.Rows.Add(page.Tag, "", "");
+                foreach (var c in page.Controls)
                 {
                     GroupBox grp = c as GroupBox;
                     if (grp != null)
                     {
-                        var grpAppId = grp;
-                        dt.Rows.Add("   " + grpAppId.Text, "", "");
-                        foreach (var ctrl in grpAppId.Controls)
+                        dt.Rows.Add("   " + grp.Text, "", "");
+                        foreach (var ctrl in grp.Controls)
                         {
-                            DTGLabelTextUnit tmp = ctrl as DTGLabelTextUnit;
-                            if (tmp!=null && tmp.Visible)
+                            DTGLabelTextUnit labelText = ctrl as DTGLabelTextUnit;
+                            if (labelText!=null && labelText.Visible)
                             {
-                               
-                                var o = tmp;
-                                dt.Rows.Add("", _objAlwaysView.LoadResString(o.CaptionLabel), o.Text + " " + o.CaptionUnit);
+                                dt.Rows.Add("", _objAlwaysView.LoadResString(labelText.CaptionLabel), labelText.Text + " " + labelText.CaptionUnit);
                             }
-                            DTGLblCmbUnit tmp1 = ctrl as DTGLblCmbUnit;
-                            if (tmp1!=null && tmp1.Visible)
+                            DTGLblCmbUnit labelCombo = ctrl as DTGLblCmbUnit;
+                            if (labelCombo!=null && labelCombo.Visible)
                             {
-                                var o = tmp1;
-                                dt.Rows.Add("",_objAlwaysView.LoadResString(o.CaptionLabel) , o.Text);
+                                dt.Rows.Add("",_objAlwaysView.LoadResString(labelCombo.CaptionLabel) , labelCombo.Text);
                             }
-                            TableLayoutPanel dtg = ctrl as TableLayoutPanel;
-                            if (dtg != null)
+                            TableLayoutPanel table = ctrl as TableLayoutPanel;
+                            if (table != null)
                             {
-                                foreach (var control in dtg.Controls)
+                                foreach (var control in table.Controls)
                                 {
-                                    tmp = control as DTGLabelTextUnit;
-                                    if (tmp!=null && tmp.Visible)
+                                    labelText = control as DTGLabelTextUnit;
+                                    if (labelText!=null && labelText.Visible)
                                     {
-                                          var o = tmp;
-                                        dt.Rows.Add("", _objAlwaysView.LoadResString(o.CaptionLabel), o.Text + " " + o.CaptionUnit);
+                                        dt.Rows.Add("", _objAlwaysView.LoadResString(labelText.CaptionLabel), labelText.Text + " " + labelText.CaptionUnit);
                                     }
-                                    tmp1 = control as DTGLblCmbUnit;
-                                    if (tmp1 != null && tmp1.Visible)
+                                    labelCombo = control as DTGLblCmbUnit;
+                                    if (labelCombo != null && labelCombo.Visible)
                                     {
-                                        var o = tmp1;
-                                        dt.Rows.Add("",  _objAlwaysView.LoadResString(o.CaptionLabel), o.Text);
+                                        dt.Rows.Add("",  _objAlwaysView.LoadResString(labelCombo.CaptionLabel), labelCombo.Text);
                                     }
                                 }
                             }
@@ -1743,9 +1735,7 @@ namespace FSx400DTM
                 strHTMLBuilder.Append("</body>");
                 strHTMLBuilder.Append("</html>");
 
-                string Htmltext = strHTMLBuilder.ToString();
-
-                return Htmltext;
+                return strHTMLBuilder.ToString();
             }
 			#endregion Methods
 

@@ -329,8 +329,7 @@ namespace FSx400DTM.Src.FunctionalBlocks
                 var blnStart = false;
                 if (_objFDTManagerRef != null)
                 {
-                    var objStartAlways = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)objStartAlways;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
 
                 // DTMHelper keeps these references in static members, so the view initialized last
@@ -517,7 +516,7 @@ namespace FSx400DTM.Src.FunctionalBlocks
                 {
                     // The value is read as Int16 and cast to ConnectState. _blnConnected is true
                     // only for ConnectState.Connect. This item has no case in the switch below.
-                    _connectState = (ConnectState)Convert.ToInt16((object)_svItems.GetItemCurrentValue("&&private&&Connect"), ObjCurrentCultureInfo.NumberFormat);
+                    _connectState = (ConnectState)Convert.ToInt16(_svItems.GetItemCurrentValue("&&private&&Connect"), ObjCurrentCultureInfo.NumberFormat);
                     _blnConnected = _connectState == ConnectState.Connect;
 
                     if (InvokeRequired)
@@ -638,9 +637,9 @@ namespace FSx400DTM.Src.FunctionalBlocks
                 return ViewResult.AccessError;
             }
 
-            catch (ArgumentException arduEx)
+            catch (ArgumentException argEx)
             {
-                DTMHelper.CloseOnError(_svItems, arduEx, _objDlg, _objAlwaysView, _strInvokeID);
+                DTMHelper.CloseOnError(_svItems, argEx, _objDlg, _objAlwaysView, _strInvokeID);
                 return ViewResult.AccessError;
             }
             catch (Exception e)
@@ -978,7 +977,7 @@ namespace FSx400DTM.Src.FunctionalBlocks
             // Lock status changes and user level changes share one handler, since both only re-run
             // CheckAccess.
             _objAlwaysView.FDTLockStatus += new EventHandler<CustomEventArgs>(ObjAlwaysViewUserLevelUpdate); 
-            _objAlwaysView.OnOperatingModeChanged += _objAlwaysView_OnDownloadComplete;
+            _objAlwaysView.OnOperatingModeChanged += _objAlwaysView_OnOperatingModeChanged;
         }
 
         #endregion
@@ -1002,7 +1001,7 @@ namespace FSx400DTM.Src.FunctionalBlocks
         /// Wired to OnOperatingModeChanged. It blocks the calling thread for 3000 ms before
         /// starting the follow-up sequence.
         /// </summary>
-        private void _objAlwaysView_OnDownloadComplete(object sender, CustomEventArgs e)
+        private void _objAlwaysView_OnOperatingModeChanged(object sender, CustomEventArgs e)
         {
             System.Threading.Thread.Sleep(3000);
             _objAlwaysView.StartSequence("AfterOperatingModeWrite", false);
@@ -1049,7 +1048,7 @@ namespace FSx400DTM.Src.FunctionalBlocks
                     _objAlwaysView.FDTLockStatus -= new EventHandler<CustomEventArgs>(ObjAlwaysViewUserLevelUpdate);
                     _objAlwaysView.OnCultureChanged -= objAlwaysView_OnCultureChanged;
                     _objAlwaysView.UserLevelUpdate -= new EventHandler<CustomEventArgs>(ObjAlwaysViewUserLevelUpdate);
-                    _objAlwaysView.OnOperatingModeChanged -= _objAlwaysView_OnDownloadComplete;
+                    _objAlwaysView.OnOperatingModeChanged -= _objAlwaysView_OnOperatingModeChanged;
 
                 }
 
@@ -1271,25 +1270,21 @@ namespace FSx400DTM.Src.FunctionalBlocks
                 var appgroupbox = appobj as GroupBox;
                 if (appgroupbox != null)
                 {
-                    var group = appgroupbox;
-
-                    dt.Rows.Add("   " + group.Text, "", "");
-                    foreach (var obj in group.Controls)
+                    dt.Rows.Add("   " + appgroupbox.Text, "", "");
+                    foreach (var obj in appgroupbox.Controls)
                     {
                         //check for control type
                         var textbox = obj as DTGLabelTextUnit;
                         if (textbox != null && textbox.Visible)
                         {
-                            var tb = textbox;
                             // Text fields get value and unit joined by a space, e.g. Text "12.5"
                             // with CaptionUnit "m3/h" gives "12.5 m3/h".
-                            dt.Rows.Add("", _objAlwaysView.LoadResString(tb.CaptionLabel), tb.Text + " " + (tb).CaptionUnit);
+                            dt.Rows.Add("", _objAlwaysView.LoadResString(textbox.CaptionLabel), textbox.Text + " " + textbox.CaptionUnit);
                         }
                         var combobox = obj as DTGLblCmbUnit;
                         if (combobox != null && combobox.Visible)
                         {
-                            var tb = combobox;
-                            dt.Rows.Add("", _objAlwaysView.LoadResString(tb.CaptionLabel), tb.Text);
+                            dt.Rows.Add("", _objAlwaysView.LoadResString(combobox.CaptionLabel), combobox.Text);
                         }
                         var tableLayout = obj as TableLayoutPanel;
                         // Only one TableLayoutPanel level inside a group is searched. Controls
@@ -1302,14 +1297,12 @@ namespace FSx400DTM.Src.FunctionalBlocks
                                 textbox = tableobj as DTGLabelTextUnit;
                                 if (textbox != null && textbox.Visible)
                                 {
-                                    var tb = textbox;
-                                    dt.Rows.Add("", _objAlwaysView.LoadResString(tb.CaptionLabel), tb.Text + " " + (tb).CaptionUnit);
+                                    dt.Rows.Add("", _objAlwaysView.LoadResString(textbox.CaptionLabel), textbox.Text + " " + textbox.CaptionUnit);
                                 }
                                 combobox = tableobj as DTGLblCmbUnit;
                                 if (combobox != null && combobox.Visible)
                                 {
-                                    var tb = combobox;
-                                    dt.Rows.Add("", _objAlwaysView.LoadResString(tb.CaptionLabel), tb.Text);
+                                    dt.Rows.Add("", _objAlwaysView.LoadResString(combobox.CaptionLabel), combobox.Text);
                                 }
 
                             }
@@ -1420,9 +1413,8 @@ namespace FSx400DTM.Src.FunctionalBlocks
             strHTMLBuilder.Append("</table>");
             strHTMLBuilder.Append("</body>");
             strHTMLBuilder.Append("</html>");
-            var strHTMLText = strHTMLBuilder.ToString();
 
-            return strHTMLText;
+            return strHTMLBuilder.ToString();
         }
 
 
