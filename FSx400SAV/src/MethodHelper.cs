@@ -67,7 +67,7 @@ namespace FSx400SAV
 		}
 
 		//function is used to copy the contents of one DTG applet item to another (non-iFace)
-		private static void CopyStringsBetweenAppletItems(int iResult, int iSource, bool bSync, bool bTag, CultureInfo objCurrentCulture, IAppletItemManager objAppletItemManager)
+		private static void CopyStringsBetweenAppletItems(int iFrom, int iTo, bool bSync, bool bTag, CultureInfo objCurrentCulture, IAppletItemManager objAppletItemManager)
 		{
 			try
 			{
@@ -76,13 +76,13 @@ namespace FSx400SAV
 				string strCmp = string.Empty;
 				// strTemp is reused for both reads. strCmp and strBase start empty, so a failed or
 				// empty read compares as "" instead of null.
-				objAppletItemManager.fncGetAsString(iSource, ref strTemp, false);
+				objAppletItemManager.fncGetAsString(iTo, ref strTemp, false);
 
 				if (!string.IsNullOrEmpty(strTemp))
 				{
 					strCmp = StripASCIIZeros(strTemp);
 				}
-				objAppletItemManager.fncGetAsString(iResult, ref strTemp, false);
+				objAppletItemManager.fncGetAsString(iFrom, ref strTemp, false);
 
 				if (!string.IsNullOrEmpty(strTemp))
 				{
@@ -99,7 +99,7 @@ namespace FSx400SAV
 					}
 
 					//Store received descriptor into private applet item
-					GeneralCodes eResult = objAppletItemManager.fncPutValueAsString(iSource, strBase);
+					GeneralCodes eResult = objAppletItemManager.fncPutValueAsString(iTo, strBase);
 
 					_objDebugger.DTGDebugMessage(ComponentName, Severity.Debug, "In CopyStringsBetweenAppletItems: " + eResult);
 				}

@@ -174,14 +174,14 @@ namespace FSx400SAV
         /// <param name="state">record state</param>
         private void HandleResponseHART(DTGRecord currentRecord, RecordState state)
         {
-            bool bCheck;
+            bool bResponseReceived;
             RecordState rState;
-            bool bWriteProtect;
+            bool bWarning;
             int intRetryCount =0;
             //Get message and TERMINATE or RETRY RECORD
-            string message = ResponseHART(currentRecord, state, out bCheck, _objAlwaysView.ResCodeReader, out rState, out bWriteProtect);
+            string message = ResponseHART(currentRecord, state, out bResponseReceived, _objAlwaysView.ResCodeReader, out rState, out bWarning);
            _objDebugger.DTGDebugMessage("HandleResponseHART", Severity.SEV_MAINT, "HandleResponseHART-" + message);
-            if (bCheck != true)
+            if (bResponseReceived != true)
             {
                 if (intRetryCount!=255)
                 {
@@ -255,12 +255,12 @@ namespace FSx400SAV
         /// </summary>
         /// <param name="currentRecord">Record in progress</param>
         /// <param name="state">Record state</param>
-        /// <param name="bCheck">Value to specifiy if a response was received for the record</param>
+        /// <param name="bResponseReceived">Value to specifiy if a response was received for the record</param>
         /// <param name="resCodeReader">To identify the device specific response code messages</param>
         /// <param name="rState">Recordstate sent to transaction function</param>
-        /// <param name="bWriteProtect">Set for warning response codes</param>
+        /// <param name="bWarning">Set for warning response codes</param>
         /// <returns>Response message string</returns>
-        private string ResponseHART(DTGRecord currentRecord, RecordState state, out bool bCheck, ResponseCodesReader resCodeReader, out RecordState rState, out bool bWriteProtect)
+        private string ResponseHART(DTGRecord currentRecord, RecordState state, out bool bResponseReceived, ResponseCodesReader resCodeReader, out RecordState rState, out bool bWarning)
         {
             int command, respCode;
             string finalMessage=  string.Empty;
@@ -268,13 +268,13 @@ namespace FSx400SAV
             /* Initialize */
             rState = RecordState.RECORD_STATE_FINISHED;
             // Defaults mean "no reply": the caller finishes the record without showing anything.
-            bCheck = false;
-            bWriteProtect = false;
+            bResponseReceived = false;
+            bWarning = false;
             if ((state == RecordState.RECORD_STATE_RECEIVED) || (state == RecordState.RECORD_STATE_TIMEOUT))
             {
                 // A timeout is handled like a received reply, so its response code is evaluated
                 // too.
-                bCheck = true;
+                bResponseReceived = true;
                 // The array is read as command at index 0 and response code at index 1; it must
                 // hold at least two entries.
                 int[] codes = currentRecord.GetRecordResponseCode();
@@ -282,9 +282,9 @@ namespace FSx400SAV
                 respCode = codes[1];
                 // Codes below 128 are device or command specific. Codes of 128 and above carry
                 // communication error flags.
-                if (respCode < 128)  //For device specific
+                if (respCode < Constants.RESPONSE_COMM_ERROR)  //For device specific
                 {
-                    finalMessage = CheckDeviceSpecificResponse(currentRecord, out rState, respCode, command, resCodeReader, out bWriteProtect);
+                    finalMessage = CheckDeviceSpecificResponse(currentRecord, out rState, respCode, command, resCodeReader, out bWarning);
                 }
                 else/* Handle Communication response codes */
                 {
@@ -294,35 +294,35 @@ namespace FSx400SAV
 
                     switch (respCode & 0x7F)
                     {
-                        case 0x00:
+                        case Constants.RESPONSE_NULL:
                             finalMessage += _strErrorNotIdentified;
                             rState = RecordState.RECORD_STATE_FINISHED;
                             break;
-                        case 0x01:
+                        case Constants.RESPONSE_UNDEFINED:
                             finalMessage += _strUndefined;
                             rState = RecordState.RECORD_STATE_TERMINATE;
                             break;
-                        case 0x02:
+                        case Constants.RESPONSE_RXBUFFEROVERFLOW:
                             finalMessage += _strBufferOverflow;
                             rState = RecordState.RECORD_STATE_TERMINATE;
                             break;
-                        case 0x04:
+                        case Constants.RESPONSE_RESERVED:
                             finalMessage += _strReserved;
                             rState = RecordState.RECORD_STATE_TERMINATE;
                             break;
-                        case 0x08:
+                        case Constants.RESPONSE_CHECKSUMERROR:
                             finalMessage += _strCheckSumErr;
                             rState = RecordState.RECORD_STATE_TERMINATE;
                             break;
-                        case 0x10:
+                        case Constants.RESPONSE_FRAMINGERROR:
                             finalMessage += _strFramingErr;
                             rState = RecordState.RECORD_STATE_TERMINATE;
                             break;
-                        case 0x20:
+                        case Constants.RESPONSE_OVERRUNERROR:
                             finalMessage += _strOverrunErr;
                             rState = RecordState.RECORD_STATE_TERMINATE;
                             break;
-                        case 0x40:
+                        case Constants.RESPONSE_PARITYERROR:
                             finalMessage += _strParityErr;
                             rState = RecordState.RECORD_STATE_TERMINATE;
                             break;
@@ -356,17 +356,17 @@ namespace FSx400SAV
         /// <param name="intCommand">Command</param>
         /// <param name="resCodeReader">To identify device specific response code</param>
         /// <returns>Response Mesage</returns>
-        private string CheckDeviceSpecificResponse(DTGRecord currentRecord, out RecordState rState, int intRespCode, int intCommand, ResponseCodesReader resCodeReader, out bool bWriteProtect)
+        private string CheckDeviceSpecificResponse(DTGRecord currentRecord, out RecordState rState, int intRespCode, int intCommand, ResponseCodesReader resCodeReader, out bool bWarning)
         {
             string finalMessage;
-            bWriteProtect = false;
+            bWarning = false;
             // The helpers called below may already have passed the state to the record with
             // DoAction, so the caller must not assume the record is still waiting.
             switch (intRespCode)
             {
                 // Success finishes the record at once and returns no message, so no dialog is
                 // shown.
-                case 0: /* Success */
+                case Constants.RESPONSE_OK: /* Success */
                     rState = RecordState.RECORD_STATE_FINISHED;
                     currentRecord.DoAction(rState);
                     return string.Empty;
@@ -379,9 +379,9 @@ namespace FSx400SAV
                 case 13:
                 case 18:
                 case 29:
-                    // These codes are flagged as warnings via bWriteProtect and terminate the
+                    // These codes are flagged as warnings via bWarning and terminate the
                     // record after the user sees the message.
-                    bWriteProtect = true;
+                    bWarning = true;
                     finalMessage = _strResponseCode + intRespCode + "\n"
                                    + _strCommand + intCommand + "\n"
                                    + _strResponseMessage + resCodeReader.GetDescription(intCommand, intRespCode);
@@ -398,10 +398,10 @@ namespace FSx400SAV
                                    + _strResponseMessage + resCodeReader.GetDescription(intCommand, intRespCode);
                     rState = RecordState.RECORD_STATE_TERMINATE;
                     break;
-                case 16: /* Access restricted */
+                case Constants.RESPONSE_ACCESSRESTRICTED: /* Access restricted */
                     finalMessage = ResponsePrepareAccessResstricted(currentRecord, out rState, intRespCode, intCommand, resCodeReader);
                     break;
-                case 32: /* Device busy */
+                case Constants.RESPONSE_DEVICEBUSY: /* Device busy */
                     // Device busy never shows a message; it is retried silently until the shared
                     // retry limit is reached.
                     finalMessage = string.Empty;

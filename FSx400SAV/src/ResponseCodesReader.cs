@@ -70,7 +70,7 @@ namespace FSx400SAV
                         } 
                         if (null != objCommandCodeNode.Attributes)
                         {
-                            string sCommad = objCommandCodeNode.Attributes["command"].Value;
+                            string sCommand = objCommandCodeNode.Attributes["command"].Value;
                             if (objCommandCodeNode.ChildNodes.Count > 0)
                             {
                                 // A new inner table is made per command. For a command with no
@@ -85,7 +85,7 @@ namespace FSx400SAV
                             }
                             // A duplicate command attribute throws ArgumentException from Add,
                             // which is not caught here.
-                            _htResponseCodes.Add(sCommad, _htResCodValDesc);
+                            _htResponseCodes.Add(sCommand, _htResCodValDesc);
                         }
                     }
                 }
@@ -113,15 +113,15 @@ namespace FSx400SAV
             if (_htResponseCodes == null) return String.Empty;
             // Keys are the decimal text of the numbers as stored in the file, so command 3 is
             // looked up as "3".
-            Hashtable tempReSOSubh = (Hashtable) _htResponseCodes[commandNumber.ToString(_objAlwaysView.CurrentFrameCulture)];
-            if (tempReSOSubh == null) return String.Empty;
+            Hashtable htCodeDescriptions = (Hashtable) _htResponseCodes[commandNumber.ToString(_objAlwaysView.CurrentFrameCulture)];
+            if (htCodeDescriptions == null) return String.Empty;
 
-            if (tempReSOSubh.ContainsKey(responseCode.ToString(_objAlwaysView.CurrentFrameCulture)))
+            if (htCodeDescriptions.ContainsKey(responseCode.ToString(_objAlwaysView.CurrentFrameCulture)))
             {
-                string resCod = tempReSOSubh[responseCode.ToString(_objAlwaysView.CurrentFrameCulture)].ToString();
+                string strResourceName = htCodeDescriptions[responseCode.ToString(_objAlwaysView.CurrentFrameCulture)].ToString();
                 // The XML holds a resource name, not the text itself, so the shown description
                 // comes from the localized resources.
-                return _objAlwaysView.LoadResString(resCod);
+                return _objAlwaysView.LoadResString(strResourceName);
             }
             return String.Empty;
         }
