@@ -18,7 +18,7 @@ namespace FSx400DTM
         /// on the user's locale.
         /// </summary>
         internal CultureInfo ObjCurrentCulture = new CultureInfo(1033);
-        private uint _coordinatorOperatingMode = 0;
+        private uint _selfDiagnosisResult = 0;
         private bool _selfCheckPending;
         internal DTGSVItems _objDtgItems;
         internal IAlwaysView _objalwaysView;
@@ -72,7 +72,7 @@ namespace FSx400DTM
                 switch (objdtgitem.ItemName)
                 {
                     case "SELF_DIAGNOSIS":
-                        _coordinatorOperatingMode = Convert.ToUInt32(_objDtgItems.GetItemCurrentValue("SELF_DIAGNOSIS"), ObjCurrentCulture.NumberFormat);
+                        _selfDiagnosisResult = Convert.ToUInt32(_objDtgItems.GetItemCurrentValue("SELF_DIAGNOSIS"), ObjCurrentCulture.NumberFormat);
                         // Change notifications can arrive off the UI thread. BeginInvoke queues
                         // SetRules there without waiting for it.
                         if (InvokeRequired)
@@ -132,7 +132,7 @@ namespace FSx400DTM
         private void SetRules()
         {
             // Only 0 gives a message. Any other value just re-enables the button.
-            if (_coordinatorOperatingMode == 0)
+            if (_selfDiagnosisResult == 0)
             {
                 _selfCheckPending = false;
                 MessageBox.Show("Sensor Self Check action done successfully");
@@ -173,15 +173,15 @@ namespace FSx400DTM
             }
             _selfCheckPending = false;
 
-            _coordinatorOperatingMode = Convert.ToUInt32(_objDtgItems.GetItemCurrentValue("SELF_DIAGNOSIS"), ObjCurrentCulture.NumberFormat);
+            _selfDiagnosisResult = Convert.ToUInt32(_objDtgItems.GetItemCurrentValue("SELF_DIAGNOSIS"), ObjCurrentCulture.NumberFormat);
 
             // Only 0 reports success and only 1 reports failure. Any other value shows no message,
             // but the button is still re-enabled.
-            if (_coordinatorOperatingMode == 0)
+            if (_selfDiagnosisResult == 0)
             {
                 MessageBox.Show("Sensor Self Check action done successfully");
             }
-            else if (_coordinatorOperatingMode == 1)
+            else if (_selfDiagnosisResult == 1)
             {
                 MessageBox.Show("Sensor Self Check action not done  successfully");
             }

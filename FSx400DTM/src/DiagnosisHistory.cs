@@ -22,7 +22,7 @@ namespace FSx400DTM
         private string _strAlarmDuration;
         private double _dblAlarmCounter;
         int[] _arrintHistoryBits = new int[6];
-        private byte[] arrbytDiagExtbytes = new byte[8];
+        private byte[] arrbytHistoryBytes = new byte[8];
         private ulong _ulValue;
         private bool _blnLoadDiagHistory; 
         #endregion
@@ -145,7 +145,7 @@ namespace FSx400DTM
         /// </summary>
         private void UpdateDiagHistory()
         {
-            Hashtable htTemp;
+            Hashtable htNodeData;
             ulong unBitMask = 1;
 
             // Fills _arrintHistoryBits from the device item "AlarmHistory". Convert.ToByte below
@@ -153,20 +153,20 @@ namespace FSx400DTM
             DTMHelper.GetItemOctetsValue("AlarmHistory", true, ref _arrintHistoryBits);
 
             for (int intloop = 0; intloop < _arrintHistoryBits.Length; intloop++)
-                arrbytDiagExtbytes[intloop] = Convert.ToByte(_arrintHistoryBits[intloop]);
+                arrbytHistoryBytes[intloop] = Convert.ToByte(_arrintHistoryBits[intloop]);
 
             // Six history bytes go into an eight-byte buffer, so the top two bytes stay zero and
             // only bits 0 to 47 can be set. BitConverter uses machine byte order; on little-endian
             // Windows, octets {0x05, 0, 0, 0, 0, 0} give 5, meaning bits 0 and 2 are active.
-            _ulValue = BitConverter.ToUInt64(arrbytDiagExtbytes, 0);
+            _ulValue = BitConverter.ToUInt64(arrbytHistoryBytes, 0);
 
             // Only reads started from the Load button add rows. Other HistoryReadCompleted events
             // still refresh _ulValue but leave the list alone.
             if (_blnLoadDiagHistory)
             {
-                htTemp = new Hashtable();
+                htNodeData = new Hashtable();
 
-                string[] sbitvalues = new string[6];
+                string[] strRowValues = new string[6];
                 // Bit n of _ulValue is looked up as key n in _htReadHistory. The mask doubles on
                 // each pass, covering the 48 bits of the six octets.
                 for (int intLoop = 0; intLoop <= 47; ++intLoop, unBitMask *= 2ul)
@@ -174,23 +174,23 @@ namespace FSx400DTM
                     if ((_ulValue & unBitMask) != 0)
                     {
                         if (_htReadHistory.ContainsKey(intLoop))
-                            htTemp = (Hashtable)_htReadHistory[intLoop];
+                            htNodeData = (Hashtable)_htReadHistory[intLoop];
 
-                        int temp = Convert.ToInt32(htTemp["DiagnosisBit"].ToString(), _objAlwaysView.CurrentFrameCulture.NumberFormat);
+                        int intAlarmNumber = Convert.ToInt32(htNodeData["DiagnosisBit"].ToString(), _objAlwaysView.CurrentFrameCulture.NumberFormat);
                         // DiagnosisBit is one-based, so it is lowered to a zero-based alarm
                         // number.
-                        temp--;
-                        ReadAlarmCounterAndTimeStamp(temp);
-                        sbitvalues[0] = _strAlarmTimeStamp;
-                        sbitvalues[1] = _objAlwaysView.LoadResString(htTemp["Name"].ToString());                       
-                        sbitvalues[2] = _objAlwaysView.LoadResString(htTemp["PossibleCause"].ToString());
-                        sbitvalues[3] = _objAlwaysView.LoadResString(htTemp["SuggestedAction"].ToString());
+                        intAlarmNumber--;
+                        ReadAlarmCounterAndTimeStamp(intAlarmNumber);
+                        strRowValues[0] = _strAlarmTimeStamp;
+                        strRowValues[1] = _objAlwaysView.LoadResString(htNodeData["Name"].ToString());                       
+                        strRowValues[2] = _objAlwaysView.LoadResString(htNodeData["PossibleCause"].ToString());
+                        strRowValues[3] = _objAlwaysView.LoadResString(htNodeData["SuggestedAction"].ToString());
                         // Formatted with the frame culture so the decimal separator follows the
                         // selected language.
-                        sbitvalues[4] = Convert.ToString(_dblAlarmCounter,_objAlwaysView.CurrentFrameCulture.NumberFormat);
-                        sbitvalues[5] = _strAlarmDuration;
+                        strRowValues[4] = Convert.ToString(_dblAlarmCounter,_objAlwaysView.CurrentFrameCulture.NumberFormat);
+                        strRowValues[5] = _strAlarmDuration;
 
-                        var listViewItem = new ListViewItem(sbitvalues);
+                        var listViewItem = new ListViewItem(strRowValues);
                         if (!printableListView1.Items.Contains(listViewItem))
                             printableListView1.Items.Insert(0, listViewItem);
                         EnableDisableButtons();

@@ -28,7 +28,7 @@ namespace FSx400DTM
 
         
 
-        private ulong lErrValue;
+        private ulong ulBitMask;
 
         private byte[] bytarrDiagConfigbytes = new byte[8];
 
@@ -39,10 +39,10 @@ namespace FSx400DTM
         private string StrEnum;
 
         private RadTreeNode radRootNode;
-        private RadTreeNode radCategory2;
-        private RadTreeNode radCategory3;
-        private RadTreeNode radCategory4;
-        private RadTreeNode radCategory5;
+        private RadTreeNode radElectronics;
+        private RadTreeNode radConfiguration;
+        private RadTreeNode radOperatingConditions;
+        private RadTreeNode radSensor;
 
         //Shows the current status of the device
         private string strDeviceHealth = string.Empty;
@@ -61,7 +61,7 @@ namespace FSx400DTM
         private int intSeverity;
         private int intBitOffset;
         private int intHistoryBit;
-        private int intSimlnBitoffset;
+        private int intDiagnosisBitValue;
         private string strMoreInfo;
 
         private System.Globalization.CultureInfo objCurrentCulture = new System.Globalization.CultureInfo(1033);
@@ -124,13 +124,13 @@ namespace FSx400DTM
             ulonglAlarmMask = System.BitConverter.ToUInt64(bytarrDiagConfigbytes, 0);
             
             StrEnum = _objDtgItems.FncEnumFromDdm2String("ALARM_MASKING_TYPE");
-            lErrValue = 1;
-            // lErrValue doubles with each pass, so on pass n it equals 2^n, from 1 up to 2^47.
-            for (int lErrorcodevisible = 0; lErrorcodevisible <= 47; lErrorcodevisible++, lErrValue *= 2)
+            ulBitMask = 1;
+            // ulBitMask doubles with each pass, so on pass n it equals 2^n, from 1 up to 2^47.
+            for (int intBit = 0; intBit <= 47; intBit++, ulBitMask *= 2)
             {
-                if ((ulonglAlarmMask & lErrValue) != 0)
+                if ((ulonglAlarmMask & ulBitMask) != 0)
                 {
-                    string strStatusTextB = DTGHelper.FncStringValFromEnmString(ref StrEnum, lErrorcodevisible);
+                    string strStatusTextB = DTGHelper.FncStringValFromEnmString(ref StrEnum, intBit);
                     if (!string.IsNullOrEmpty(strStatusTextB))
                     {
                         SetCheckState(_objAlwaysView.LoadResString(strStatusTextB), true);
@@ -139,7 +139,7 @@ namespace FSx400DTM
                 }
                 else
                 {
-                    string strStatusTextB = DTGHelper.FncStringValFromEnmString(ref StrEnum, lErrorcodevisible);
+                    string strStatusTextB = DTGHelper.FncStringValFromEnmString(ref StrEnum, intBit);
                     if (!string.IsNullOrEmpty(strStatusTextB))
                     {
                         SetCheckState(_objAlwaysView.LoadResString(strStatusTextB), false);
@@ -467,8 +467,8 @@ namespace FSx400DTM
             xInnerNode = XMLHelper.GetSpecificNode(xNode, "DiagnosisBit");
             if (xInnerNode != null)
             {
-                intSimlnBitoffset = int.Parse(XMLHelper.GetNodeValue(xInnerNode), objCurrentCulture.NumberFormat);
-                htNodeData.Add("DiagnosisBit", intSimlnBitoffset);
+                intDiagnosisBitValue = int.Parse(XMLHelper.GetNodeValue(xInnerNode), objCurrentCulture.NumberFormat);
+                htNodeData.Add("DiagnosisBit", intDiagnosisBitValue);
             }
 
             //Severity
@@ -530,21 +530,21 @@ namespace FSx400DTM
                 radRootNode.Text = FSx400SAV.AlwaysView.xmtrType;
                 radTreeViewConfig.Nodes.Add(radRootNode);
 
-                radCategory2 = new RadTreeNode(_objAlwaysView.LoadResString("ELECTRONICS"), 0,0);
-                radRootNode.Nodes.Add(radCategory2);
+                radElectronics = new RadTreeNode(_objAlwaysView.LoadResString("ELECTRONICS"), 0,0);
+                radRootNode.Nodes.Add(radElectronics);
                 
-                radCategory3 = new RadTreeNode(_objAlwaysView.LoadResString("CONFIGURATION"), 0,0);
-                radRootNode.Nodes.Add(radCategory3);
+                radConfiguration = new RadTreeNode(_objAlwaysView.LoadResString("CONFIGURATION"), 0,0);
+                radRootNode.Nodes.Add(radConfiguration);
 
-                radCategory4 = new RadTreeNode(_objAlwaysView.LoadResString("OPERATINGCONDITIONS"), 2, 0);
-                radRootNode.Nodes.Add(radCategory4);
+                radOperatingConditions = new RadTreeNode(_objAlwaysView.LoadResString("OPERATINGCONDITIONS"), 2, 0);
+                radRootNode.Nodes.Add(radOperatingConditions);
 
-                radCategory5 = new RadTreeNode(_objAlwaysView.LoadResString("SENSOR"), 0,0);
-                radRootNode.Nodes.Add(radCategory5);
+                radSensor = new RadTreeNode(_objAlwaysView.LoadResString("SENSOR"), 0,0);
+                radRootNode.Nodes.Add(radSensor);
 
                 // Create related variable
 
-                Hashtable inerHashItem = new Hashtable();
+                Hashtable htNodeData = new Hashtable();
                 RadTreeNode radNode;
 
                 #region TreeViewNodesCreation
@@ -555,16 +555,16 @@ namespace FSx400DTM
                 {
                     if (htTreeNodesData.ContainsKey(intLoop))
                     {
-                        inerHashItem = (Hashtable)htTreeNodesData[intLoop];
+                        htNodeData = (Hashtable)htTreeNodesData[intLoop];
 
-                        if (inerHashItem.ContainsKey("DiagnosisBit"))
+                        if (htNodeData.ContainsKey("DiagnosisBit"))
                         {
                             // An entry without Name or Category throws NullReferenceException
                             // here. The catch below then ends tree building at that point.
-                            string name = _objAlwaysView.LoadResString(inerHashItem["Name"].ToString());
-                            int intDiagnosisBit = (int)inerHashItem["DiagnosisBit"];
+                            string name = _objAlwaysView.LoadResString(htNodeData["Name"].ToString());
+                            int intDiagnosisBit = (int)htNodeData["DiagnosisBit"];
 
-                            switch (inerHashItem["Category"].ToString())
+                            switch (htNodeData["Category"].ToString())
                             {
 
                                 case "ELECTRONICS":
@@ -576,23 +576,23 @@ namespace FSx400DTM
                                         if (name == _objAlwaysView.LoadResString("FE_BOARD_COMM_ERROR") || name == _objAlwaysView.LoadResString("FE_SYNC_MISSING") ||
                                             name == _objAlwaysView.LoadResString("SNR_FAILURE") || name == _objAlwaysView.LoadResString("FE_NV_FAILURE") ||
                                             name == _objAlwaysView.LoadResString("CB_NV_FAILURE"))
-                                            radCategory2.Nodes.Add(radNode).Enabled = false;
+                                            radElectronics.Nodes.Add(radNode).Enabled = false;
                                         else
-                                        radCategory2.Nodes.Add(radNode);
+                                        radElectronics.Nodes.Add(radNode);
                                         break;
                                     }
                                 case "CONFIGURATION":
                                     {
                                         radNode = new RadTreeNode(name, 0, 0);
                                         radNode.Tag = intDiagnosisBit;
-                                        radCategory3.Nodes.Add(radNode);
+                                        radConfiguration.Nodes.Add(radNode);
                                         break;
                                     }
                                 case "OPERATINGCONDITIONS":
                                     {
                                         radNode = new RadTreeNode(name, 0, 0);
                                         radNode.Tag = intDiagnosisBit;
-                                        radCategory4.Nodes.Add(radNode);
+                                        radOperatingConditions.Nodes.Add(radNode);
                                         break;
                                     }
                                 case "SENSOR":
@@ -600,9 +600,9 @@ namespace FSx400DTM
                                         radNode = new RadTreeNode(name, 0, 0);
                                         radNode.Tag = intDiagnosisBit;
                                         if (name == _objAlwaysView.LoadResString("VORTEX_SENSOR_FAILURE") || name == _objAlwaysView.LoadResString("TEMP_SENSOR_FAILURE") || name == _objAlwaysView.LoadResString("VIBRAT_SENSOR_FAILURE"))
-                                            radCategory5.Nodes.Add(radNode).Enabled = false;
+                                            radSensor.Nodes.Add(radNode).Enabled = false;
                                         else
-                                            radCategory5.Nodes.Add(radNode);
+                                            radSensor.Nodes.Add(radNode);
                                         break;
                                     }
                             }
@@ -635,8 +635,8 @@ namespace FSx400DTM
             bool blnchkIsChecked = false;
             GeneralCodes objCode = GeneralCodes.ERROR;
             int[] arrIntMask = new int[6]{0,0,0,0,0,0};
-            int counter=0;
-            int counter2 = 0;
+            int intOctet=0;
+            int intBitInOctet = 0;
             
 
             string StrEnumMask = _objDtgItems.FncEnumFromDdm2String("ALARM_MASKING_TYPE");
@@ -645,8 +645,8 @@ namespace FSx400DTM
             {
                 // Bit n goes to octet n/8 at position n%8. For example, bit 13 goes to octet 1 as
                 // value 2^5 = 32.
-                counter = intCounter / 8;
-                counter2 = intCounter % 8;
+                intOctet = intCounter / 8;
+                intBitInOctet = intCounter % 8;
 
                 strStatusText = FncStringValFromEnmString(ref StrEnumMask, intCounter);
 
@@ -658,7 +658,7 @@ namespace FSx400DTM
                     blnchkIsChecked = GetCheckState(_objAlwaysView.LoadResString(strStatusText));
                     if (blnchkIsChecked)
                     {
-                        arrIntMask[counter] = arrIntMask[counter] + Convert.ToInt32(System.Math.Pow(2, counter2));
+                        arrIntMask[intOctet] = arrIntMask[intOctet] + Convert.ToInt32(System.Math.Pow(2, intBitInOctet));
                     }
 
                 }
