@@ -77,7 +77,7 @@ namespace FSx400DTM
         {
             // NotifyChanged dereferences _objDtgItems, so this must run before any notification
             // arrives.
-            _objDtgItems = new DTGSVItems(clsAppletItemManager, (int)lViewHandle);
+            _objDtgItems = new DTGSVItems(clsAppletItemManager, lViewHandle);
 
             // A failed registration is only logged, and the page still returns Ok.
             if (_objDtgItems.Register(DataTypeId.UNSIGNED32, "Coordinator_operatingMode",

@@ -38,7 +38,7 @@ namespace FSx400DTM
         private string _strDiagnosisHistory;
         private string _strOutputReadings;
         private string _strDiagControl;
-        private string _strDiagVlaues;
+        private string _strDiagValues;
         private string _strInvokeID;
         private string _strOverview;
         private RadTreeNode _lastSelectedNode;
@@ -441,9 +441,9 @@ namespace FSx400DTM
             diagnosisMasking1.Visible = false;
             diagnosisControl1.Visible = false;
             ctrGroupMasking1.Visible = false;
-            lblWindowName.Text = _strDiagnosis + " / " + _strDiagVlaues;
-            SetNodeFont(_strDiagVlaues);
-            _strControl = _strDiagVlaues;
+            lblWindowName.Text = _strDiagnosis + " / " + _strDiagValues;
+            SetNodeFont(_strDiagValues);
+            _strControl = _strDiagValues;
             diagnosisValues1._objalwaysView = _objAlwaysView;
         }
 
@@ -530,7 +530,7 @@ namespace FSx400DTM
             _strDiagnosisHistory = _objAlwaysView.LoadResString(DiagConstants.RES_DIAGHISTORY);
             _strOutputReadings = _objAlwaysView.LoadResString(DiagConstants.RES_OUTPUTREADINGS);
             _strDiagControl = _objAlwaysView.LoadResString(DiagConstants.RES_DIAGCONTROL);
-            _strDiagVlaues = _objAlwaysView.LoadResString(DiagConstants.RES_DIAGVALUES);
+            _strDiagValues = _objAlwaysView.LoadResString(DiagConstants.RES_DIAGVALUES);
 
             if (_strControl == _strOverview)
             {
@@ -825,9 +825,7 @@ namespace FSx400DTM
 
                     // SetAppletItemManagRef reads _objAlwaysView for the country code, so this
                     // must be assigned before that callback runs.
-                    IDTMStartAlwaysCallback objStartAlwaysView = _objFDTManagerRef.FetchStartAlwaysView();
-
-                    _objAlwaysView = (FSx400SAV.IAlwaysView)objStartAlwaysView;
+                    _objAlwaysView = (FSx400SAV.IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
 
                 _objIView = this;
@@ -1027,8 +1025,8 @@ namespace FSx400DTM
                         // Also registered as Float32: 1.0 closes the control, 0.0 leaves it open.
                         // This one is converted with the country-code culture, the lock item with
                         // the frame culture.
-                        bool blnPropComp = Convert.ToBoolean(value, _objCurrentCulture.NumberFormat);
-                        if (blnPropComp)
+                        bool blnCloseRequested = Convert.ToBoolean(value, _objCurrentCulture.NumberFormat);
+                        if (blnCloseRequested)
                             _objSvItems.CloseActivex(_strInvokeID);
                         break;
                 }

@@ -909,22 +909,21 @@ namespace FSx400DTM
                 // A DTM that does not implement IFDTManagerCallback leaves the always-view unset
                 // and the register flag false, so Init returns false below.
                 _objFDTManagerRef = dtm as IFDTManagerCallback;
-                var booFetchCommandMode = false;
+                var blnViewRegistered = false;
 
                 // Fetch the always View interface from the FDT
                 if (_objFDTManagerRef != null)
                 {
-                    IDTMStartAlwaysCallback objDtmStartAlwaysCallback = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (IAlwaysView)objDtmStartAlwaysCallback;
+                    _objAlwaysView = (IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
 
                 // The view reference is passed by ref to the host, so the host may replace it
                 // before fncStartFormbyRef uses it.
                 _objIView = this;
                 if (_objFDTManagerRef != null)
-                    booFetchCommandMode = _objFDTManagerRef.InvokeSVAppletRegisterView(ref _objIView, invokeId, functionCall);
+                    blnViewRegistered = _objFDTManagerRef.InvokeSVAppletRegisterView(ref _objIView, invokeId, functionCall);
 
-                if (!booFetchCommandMode)
+                if (!blnViewRegistered)
                 {
                     _objDebugger.DTGDebugMessage(STR_COMPONENT_NAME, Severity.Error, "Returning since not registered.");
                     return false;
@@ -1164,7 +1163,7 @@ namespace FSx400DTM
             // F1 also reaches this handler through HelpRequested. The help language comes from the
             // same country code used for the culture.
             string strFileName = _objSvItems.FetchHelpFileName();
-            _objHelp.ShowHelp(this, Convert.ToInt32(_objAlwaysView.GetCountryCode), strFileName);
+            _objHelp.ShowHelp(this, _objAlwaysView.GetCountryCode, strFileName);
         }
         /// <summary>
         /// This method manages  the navigation pane state(hide or show) based on the menu strip navigation item state.

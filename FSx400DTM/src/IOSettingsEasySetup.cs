@@ -319,19 +319,17 @@ public partial class IOSettingsEasySetup : System.Windows.Forms.UserControl, IVi
             _objFDTManagerRef = dtm as IFDTManagerCallback;
             if (_objFDTManagerRef != null)
             {
-                IDTMStartAlwaysCallback _ieStart = _objFDTManagerRef.FetchStartAlwaysView();
-                _alwaysView = (FSx400SAV.IAlwaysView)_ieStart;
+                _alwaysView = (FSx400SAV.IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
 
             }
             // Registering the view
             _objIView = this;
             if (_objFDTManagerRef != null)
             {
-                bool smartggle = false;
                 // The view must be registered before the applet item manager is fetched. A refused
                 // registration ends Init with false.
-                smartggle = _objFDTManagerRef.InvokeSVAppletRegisterView(ref _objIView, invokeId, functionCall);
-                if (!smartggle)
+                bool isRegistered = _objFDTManagerRef.InvokeSVAppletRegisterView(ref _objIView, invokeId, functionCall);
+                if (!isRegistered)
                 {
                     DTGDebuggerHelper.GetInstance.DTGTraceMessage(string.Empty, Severity.TRACE_INFORMATION, "Returning since not registered.");
                     return false;

@@ -688,7 +688,7 @@ namespace FSx400DTM
                     return ViewResult.VIEW_ERROR;
 
                 var sharedvalue = _objSvItems.GetItemCurrentValue(objSvItem);
-                bool fdtLock;
+                bool blnCloseRequested;
                 switch (objSvItem.ItemName)
                 {
                     case "&&private_Fdt&&Locked":
@@ -704,13 +704,13 @@ namespace FSx400DTM
                     case "&&private&&PreparetoReleaseComm":
                         // A true value asks this view to close itself, using the invoke id saved
                         // in Init. False leaves the view open.
-                        fdtLock = Convert.ToBoolean(sharedvalue, CultureInfo.CurrentCulture);
-                        if (fdtLock)
+                        blnCloseRequested = Convert.ToBoolean(sharedvalue, CultureInfo.CurrentCulture);
+                        if (blnCloseRequested)
                             _objSvItems.CloseActivex(_strInvokeID);
                         break;
                     case "&&private&&PreparetoRelease":
-                        fdtLock = Convert.ToBoolean(sharedvalue, CultureInfo.CurrentCulture);
-                        if (fdtLock)
+                        blnCloseRequested = Convert.ToBoolean(sharedvalue, CultureInfo.CurrentCulture);
+                        if (blnCloseRequested)
                             _objSvItems.CloseActivex(_strInvokeID);
                         break;
                     case "&&private&&Connect":
@@ -1028,8 +1028,7 @@ namespace FSx400DTM
                 // Get the instance of AlwaysView based on launching of DTM
                 if (_objFDTManagerRef != null)
                 {
-                    var objViewData = _objFDTManagerRef.FetchStartAlwaysView();
-                    _objAlwaysView = (FSx400SAV.IAlwaysView)objViewData;
+                    _objAlwaysView = (FSx400SAV.IAlwaysView)_objFDTManagerRef.FetchStartAlwaysView();
                 }
 
                 // Register view
@@ -1310,7 +1309,7 @@ namespace FSx400DTM
         {
             // This needs the item collection, so help works only after SetAppletItemManagRef.
             string strHelpFileName = _objSvItems.FetchHelpFileName();
-            _objHelp.ShowHelp(this, Convert.ToInt32(_objAlwaysView.GetCountryCode), strHelpFileName);
+            _objHelp.ShowHelp(this, _objAlwaysView.GetCountryCode, strHelpFileName);
         }
 
         /// <summary>
