@@ -63,7 +63,7 @@ namespace FSx400DTM
             // The case labels must match the names registered in SetAppletItemManagRef exactly,
             // since this is an ordinal string compare. Any other item name falls through with no
             // action.
-            switch (svItem.ItemName.ToString())
+            switch (svItem.ItemName)
             {
                 case "Hmi_displayMode_1":
                     // Enabled may only be set from the UI thread. BeginInvoke queues the handler
@@ -71,11 +71,11 @@ namespace FSx400DTM
                     // so it sees the value current at that time, not the value at notify time.
                     if (this.InvokeRequired)
                     {
-                        this.BeginInvoke(new MethodInvoker(DispayMode1Changed));
+                        this.BeginInvoke(new MethodInvoker(DisplayMode1Changed));
                     }
                     else
                     {
-                        DispayMode1Changed();
+                        DisplayMode1Changed();
                     }
                     break;
                 case "Hmi_displayMode_2":
@@ -152,16 +152,16 @@ namespace FSx400DTM
         /// Enables the first-line, second-line and bar-graph selectors that fit the mode of
         /// operator page 1.
         /// </summary>
-        private void DispayMode1Changed()
+        private void DisplayMode1Changed()
         {
-            int uintDisplayMode = DTMHelper.GetUIntObjectValue("Hmi_displayMode_1", false);
+            int displayMode = DTMHelper.GetUIntObjectValue("Hmi_displayMode_1", false);
             // All three selectors are disabled first so each case only has to enable. Without this
             // reset, a selector enabled for the previous mode would stay enabled. For example,
             // going from 10 to 1 would leave both line selectors on.
             cmbSencondLine1.Enabled = false;
             cmbFirstLine1.Enabled = false;
             cmbBarGraph1.Enabled = false;
-            switch (uintDisplayMode)
+            switch (displayMode)
             {
                 case 9:             //2 line,unit
                     cmbSencondLine1.Enabled = true;
@@ -207,8 +207,8 @@ namespace FSx400DTM
         private void DisplayMode2Changed()
         {
 
-            int uintDisplayMode = DTMHelper.GetUIntObjectValue("Hmi_displayMode_2", false);
-            switch (uintDisplayMode)
+            int displayMode = DTMHelper.GetUIntObjectValue("Hmi_displayMode_2", false);
+            switch (displayMode)
             {                
                 case 0:
                     break;
@@ -237,7 +237,7 @@ namespace FSx400DTM
                     break;
 
             }
-            switch (uintDisplayMode)
+            switch (displayMode)
             {
 
                 case 4:
@@ -251,8 +251,8 @@ namespace FSx400DTM
          private void DisplayMode3Changed()
         {
 
-            int uintDisplayMode = DTMHelper.GetUIntObjectValue("Hmi_displayMode_3", false);
-            switch (uintDisplayMode)
+            int displayMode = DTMHelper.GetUIntObjectValue("Hmi_displayMode_3", false);
+            switch (displayMode)
             {
 
                 case 0:
@@ -282,7 +282,7 @@ namespace FSx400DTM
                     break;                
 
             }
-            switch (uintDisplayMode)
+            switch (displayMode)
             {
 
                 case 4:
@@ -296,8 +296,8 @@ namespace FSx400DTM
          private void DisplayMode4Changed()
          {
 
-             int uintDisplayMode = DTMHelper.GetUIntObjectValue("Hmi_displayMode_4", false);
-             switch (uintDisplayMode)
+             int displayMode = DTMHelper.GetUIntObjectValue("Hmi_displayMode_4", false);
+             switch (displayMode)
              {
 
                  case 0:
@@ -327,7 +327,7 @@ namespace FSx400DTM
                      break;                 
 
              }
-             switch (uintDisplayMode)
+             switch (displayMode)
              {
 
                  case 4:
@@ -364,9 +364,9 @@ namespace FSx400DTM
             strEnum = DTMHelper.objSvItems.FncEnumFromDdm2String("ENUM_DISPLAYMODE1");
             dt.Rows.Add("", "Display Mode", DTMHelper.ObjAlwaysView.LoadResString(DRAVEVIO.DTM500.Library.DTGHelper.FncStringValFromEnmString(ref strEnum, DTMHelper.GetUIntObjectValue("Hmi_displayMode_1", false))));
             // This switch picks the rows to report, and it is kept apart from the one in
-            // DispayMode1Changed. The two do not cover the same modes. Here 2, 3, 4, 11, 12, 13
+            // DisplayMode1Changed. The two do not cover the same modes. Here 2, 3, 4, 11, 12, 13
             // and any unlisted value reach default and list only the bar graph. In
-            // DispayMode1Changed most of those enable the first line. A change to one mapping does
+            // DisplayMode1Changed most of those enable the first line. A change to one mapping does
             // not carry over to the other.
             switch (DTMHelper.GetUIntObjectValue("Hmi_displayMode_1", false))
             {
@@ -395,7 +395,7 @@ namespace FSx400DTM
                     dt.Rows.Add("", "Sencond Line:", DTMHelper.ObjAlwaysView.LoadResString(DRAVEVIO.DTM500.Library.DTGHelper.FncStringValFromEnmString(ref strEnum, DTMHelper.GetUIntObjectValue("Hmi_mainOperatorView_1_2", false))));
                     break;
                 // Mode 10 is the only mode that reports all three selectors, matching the only
-                // case in DispayMode1Changed that enables all three.
+                // case in DisplayMode1Changed that enables all three.
                 case 10://DS 2 bargrph line line unit
                     strEnum = DTMHelper.objSvItems.FncEnumFromDdm2String("ENUM_MAINOPERATORVIEW1");
                     dt.Rows.Add("", "First Line:", DTMHelper.ObjAlwaysView.LoadResString(DRAVEVIO.DTM500.Library.DTGHelper.FncStringValFromEnmString(ref strEnum, DTMHelper.GetUIntObjectValue("Hmi_mainOperatorView_1_1", false))));
