@@ -161,16 +161,16 @@ namespace FSx400DTM
 			if (!File.Exists(FilePath))
 				return -1;
 
-			var mXMLReader = new XmlDocument();
+			var unitDocument = new XmlDocument();
 			// With no resolver, loading does not fetch external DTDs or entities.
-			mXMLReader.XmlResolver = null;
-			mXMLReader.Load(FilePath);
+			unitDocument.XmlResolver = null;
+			unitDocument.Load(FilePath);
 
-			var pressureNode = (XmlElement) mXMLReader.GetElementsByTagName(UnitType).Item(0);
-			if (pressureNode != null)
+			var unitTypeNode = (XmlElement) unitDocument.GetElementsByTagName(UnitType).Item(0);
+			if (unitTypeNode != null)
 			{
-				XmlNodeList pressureUnits = pressureNode.ChildNodes;
-				foreach (XmlNode unit in pressureUnits)
+				XmlNodeList unitNodes = unitTypeNode.ChildNodes;
+				foreach (XmlNode unit in unitNodes)
 				{
 					// Text and comment child nodes have no attributes and are skipped.
 					if (unit.Attributes != null)
@@ -456,8 +456,8 @@ namespace FSx400DTM
 		{
 			// Type 1 shows the AGA8 group and type 2 shows the GERG88 group. Any other value hides
 			// both, and the two are never visible together.
-			grpSepcificSettingforAGA8ISO1221221.Visible = _mVMeasurementgasComputeType == 1U;
-			grpSepcificSettingforGERG88ISO1221231.Visible = _mVMeasurementgasComputeType == 2U;
+			grpSepcificSettingforAGA8ISO1221221.Visible = _mVMeasurementgasComputeType == DTMConstants.GAS_DENSCALC_AGA8_92_DC;
+			grpSepcificSettingforGERG88ISO1221231.Visible = _mVMeasurementgasComputeType == DTMConstants.GAS_DENSCALC_GERG88;
 		}
 
 		void _objAlwaysView_OnValuesUpdatedAfterUnitIsChanged(object sender, UnitsChangeEventArgs e)
@@ -512,7 +512,7 @@ namespace FSx400DTM
 			// Only group boxes that are direct children of this control and currently visible are
 			// printed. Because SetRules hides the inactive method's group, only the active
 			// method's settings appear.
-			foreach (var grpObjView in from object ctrl in Controls select ctrl as GroupBox into @group where @group != null let grpObjView = @group where grpObjView.Visible select grpObjView)
+			foreach (var grpObjView in from object ctrl in Controls select ctrl as GroupBox into @group where @group != null && @group.Visible select @group)
 			{
 				dataTable.Rows.Add(grpObjView.Text, "", "");
 				foreach (object obj in grpObjView.Controls)
@@ -520,15 +520,13 @@ namespace FSx400DTM
 					var ltbObjView = obj as DTGLabelTextUnit;
 					if (ltbObjView != null && ltbObjView.Visible)
 					{
-						var ltu = ltbObjView;
 						// The caption is a resource key that is resolved before printing.
-						dataTable.Rows.Add("", _objAlwaysView.LoadResString(ltu.CaptionLabel), ltu.Text + " " + ltu.CaptionUnit);
+						dataTable.Rows.Add("", _objAlwaysView.LoadResString(ltbObjView.CaptionLabel), ltbObjView.Text + " " + ltbObjView.CaptionUnit);
 					}
 					var lcuObjView = obj as DTGLblCmbUnit;
 					if (lcuObjView != null && lcuObjView.Visible)
 					{
-						var lcuView = lcuObjView;
-						dataTable.Rows.Add("", _objAlwaysView.LoadResString(lcuView.CaptionLabel), lcuView.Text);
+						dataTable.Rows.Add("", _objAlwaysView.LoadResString(lcuObjView.CaptionLabel), lcuObjView.Text);
 					}
 				}
 			}
