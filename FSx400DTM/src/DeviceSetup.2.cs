@@ -46,12 +46,12 @@ namespace FSx400DTM
             // Medium type 1 adds the two partial damping rows. Type 2 drops the Qn damping row.
             // Any other value keeps Qn and omits the partial rows.
             var imediumtype = DTMHelper.GetUIntObjectValue("SVMeasurement_MediumType");
-            if (imediumtype == 1)
+            if (imediumtype == (int)eOperatingMode.eOperMode_VortexGas)
             {
                 dt.Rows.Add(new[] { "", "Damping Qvp", DTMHelper.GetFloatObjectValue("MVMeasurement_QvPartialDampingTime") + "sec" });
                 dt.Rows.Add(new[] { "", "Damping Qnp", DTMHelper.GetFloatObjectValue("MVMeasurement_QnPartialDampingTime") + "sec" });
             }
-            if (imediumtype != 2)
+            if (imediumtype != (int)eOperatingMode.eOperMode_VortexSteam)
             {
                 dt.Rows.Add(new[] { "", "Damping Qn", DTMHelper.GetFloatObjectValue("MVMeasurement_QnDampingTime") + "sec" });
             }
@@ -66,7 +66,7 @@ namespace FSx400DTM
             // _mVMeasurementSteamPwrrFR rather than fetching them here. Those fields must already
             // hold current values before this method is called. A mode other than 0, 1 or 2 adds
             // no rows to this section.
-            if (_svMeasurementMediumType == 0)
+            if (_svMeasurementMediumType == (int)eOperatingMode.eOperMode_VortexLiquid)
             {
                 sa = DTMHelper.objSvItems.FncEnumFromDdm2String("_LIQUIDCORRECTION");
                 dt.Rows.Add(new[] { "", "Liquid Mass Corr.", DTMHelper.ObjAlwaysView.LoadResString( DTGHelper.FncStringValFromEnmString(ref sa, DTMHelper.GetUIntObjectValue("MVMeasurement_liquidCorrection")))});
@@ -74,22 +74,22 @@ namespace FSx400DTM
                 // Correction 0 shows the density expansion coefficient and 1 shows the volume
                 // coefficient. Both then show the reference density. Correction 2 shows the actual
                 // density instead. Any other value shows neither a coefficient nor a density.
-                if (_mVMeasurementliquidCorrection == 0)
+                if (_mVMeasurementliquidCorrection == (int)dtTypeLiquidCorrection.liquidDensityExpand)
                 {
                     // Rows built with new object[] put the raw float into the value cell, with no
                     // unit text appended. The value column must accept that type.
                     dt.Rows.Add(new object[] { "", "Density Exp.Coef.", DTMHelper.GetFloatObjectValue("MVMeasurement_densityExpandBeta2") });
                 }
-                else if (_mVMeasurementliquidCorrection == 1)
+                else if (_mVMeasurementliquidCorrection == (int)dtTypeLiquidCorrection.liquidVolumeExpand)
                 {
                     dt.Rows.Add(new object[] { "", "Volume Exp.Coef.", DTMHelper.GetFloatObjectValue("MVMeasurement_volumeExpandBeta1") });
                 }
-                if (_mVMeasurementliquidCorrection == 0 || _mVMeasurementliquidCorrection == 1)
+                if (_mVMeasurementliquidCorrection == (int)dtTypeLiquidCorrection.liquidDensityExpand || _mVMeasurementliquidCorrection == (int)dtTypeLiquidCorrection.liquidVolumeExpand)
                 {
                     sa = DTMHelper.objSvItems.FncEnumFromDdm2String("ENUM_DENSITY");
                     dt.Rows.Add(new[] { "", "Ref. Density", DTMHelper.GetFloatObjectValue("MVMeasurement_densigyRefObj_value") + " " + DTMHelper.ObjAlwaysView.LoadResString(DTGHelper.FncStringValFromEnmString(ref sa, DTMHelper.GetUIntObjectValue("Mapper_dvDensityUnitCode"))) });
                 }
-                else if (_mVMeasurementliquidCorrection == 2)
+                else if (_mVMeasurementliquidCorrection == (int)dtTypeLiquidCorrection.liquidNone)
                 {
                     sa = DTMHelper.objSvItems.FncEnumFromDdm2String("ENUM_DENSITY");
                     dt.Rows.Add(new[] { "", "Density", DTMHelper.GetFloatObjectValue("Mapper_dvDensityObj_value") + " " + DTMHelper.ObjAlwaysView.LoadResString(DTGHelper.FncStringValFromEnmString(ref sa, DTMHelper.GetUIntObjectValue("Mapper_dvDensityUnitCode"))) });
@@ -100,7 +100,7 @@ namespace FSx400DTM
                 sa = DTMHelper.objSvItems.FncEnumFromDdm2String("ENUM_TEMPERATURE");
                 dt.Rows.Add(new[] { "", "2nd Temperature", DTMHelper.GetFloatObjectValue("Mapper_dvOutletTObj") + " " + DTMHelper.ObjAlwaysView.LoadResString(DTGHelper.FncStringValFromEnmString(ref sa, DTMHelper.GetUIntObjectValue("Mapper_dvOutletTUnitCode"))) });
             }
-            else if (_svMeasurementMediumType == 1)
+            else if (_svMeasurementMediumType == (int)eOperatingMode.eOperMode_VortexGas)
             {
                 sa = DTMHelper.objSvItems.FncEnumFromDdm2String("_GAS_MASS_COMPUTATION");
                 dt.Rows.Add(new[] { "", "Gas Density Selec.", DTMHelper.ObjAlwaysView.LoadResString(DTGHelper.FncStringValFromEnmString(ref sa, DTMHelper.GetUIntObjectValue("MVMeasurement_gasDensitySelection"))) });
@@ -127,7 +127,7 @@ namespace FSx400DTM
                 dt.Rows.Add(new[] { "", "Pressure(a)", DTMHelper.GetFloatObjectValue("Mapper_dvPressureObj_value") + " " + DTMHelper.ObjAlwaysView.LoadResString(DTGHelper.FncStringValFromEnmString(ref sa, DTMHelper.GetUIntObjectValue("Mapper_dvPressureUnitCode"))) });
                 dt.Rows.Add(new[] { "", "Gas Content", DTMHelper.GetFloatObjectValue("Mapper_dvContent_100") + "%" });
             }
-            else if (_svMeasurementMediumType == 2)
+            else if (_svMeasurementMediumType == (int)eOperatingMode.eOperMode_VortexSteam)
             {
                 sa = DTMHelper.objSvItems.FncEnumFromDdm2String("_STEAMTYPE");
                 dt.Rows.Add(new[] { "", "Water/Steam Type", DTMHelper.ObjAlwaysView.LoadResString( DTGHelper.FncStringValFromEnmString(ref sa, DTMHelper.GetUIntObjectValue("MVMeasurement_steamType"))) });

@@ -138,8 +138,6 @@ namespace FSx400DTM
 
         public ViewResult NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
         {
-            string strObjectName;
-
             // Items whose registration failed have no entry, so their notifications end here with
             // Ok.
             DTGSVItem objDTGSVItem = _objDtgItems.GetItemByHandle(lAppletItemHandle);
@@ -147,9 +145,7 @@ namespace FSx400DTM
             if (objDTGSVItem == null || objDTGSVItem.ItemName == null)
                 return ViewResult.Ok;
 
-            strObjectName = objDTGSVItem.ItemName;
-
-            switch (strObjectName)
+            switch (objDTGSVItem.ItemName)
             {
                 case "SVMeasurement_MediumType":
                     {
@@ -410,20 +406,20 @@ namespace FSx400DTM
             //Normal mode
             switch (operatingMode)
             {
-                case 0://Liquid
+                case (int)eOperatingMode.eOperMode_VortexLiquid:
                     tableLayoutPanel1.Controls.Add(cmbLiquidMassCorr, 0, 0);
                     tableLayoutPanel1.Controls.Add(txtSpecHeatCapacity, 0, 1);
                     // Correction 0 shows the density expansion coefficient, 1 the volume
                     // coefficient, and 2 neither. In that case the density field takes the place
                     // of the reference density. Any other value leaves cells (1,1) and (0,2)
                     // empty.
-                    if (_mVMeasurementliquidCorrection == 0)
+                    if (_mVMeasurementliquidCorrection == (int)dtTypeLiquidCorrection.liquidDensityExpand)
                         tableLayoutPanel1.Controls.Add(txtDensityExpCoef, 1, 1);
-                    else if (_mVMeasurementliquidCorrection == 1)
+                    else if (_mVMeasurementliquidCorrection == (int)dtTypeLiquidCorrection.liquidVolumeExpand)
                         tableLayoutPanel1.Controls.Add(txtVolumeExpCoef, 1, 1);
-                    if (_mVMeasurementliquidCorrection == 0 || _mVMeasurementliquidCorrection == 1)
+                    if (_mVMeasurementliquidCorrection == (int)dtTypeLiquidCorrection.liquidDensityExpand || _mVMeasurementliquidCorrection == (int)dtTypeLiquidCorrection.liquidVolumeExpand)
                         tableLayoutPanel1.Controls.Add(txtRefDensity, 0, 2);
-                    else if (_mVMeasurementliquidCorrection == 2)
+                    else if (_mVMeasurementliquidCorrection == (int)dtTypeLiquidCorrection.liquidNone)
                         tableLayoutPanel1.Controls.Add(txtDensity, 0, 2);
                     
                     tableLayoutPanel1.Controls.Add(txtRefTemperature, 1, 2);
@@ -433,7 +429,7 @@ namespace FSx400DTM
                     cmbUnitQn.Visible = true;
                     break;
 
-                case 1://Gas
+                case (int)eOperatingMode.eOperMode_VortexGas:
                     tableLayoutPanel1.Controls.Add(cmbGasDensitySelec, 0, 0);
                     tableLayoutPanel1.Controls.Add(cmbGasRefConditions, 1, 0);
                     tableLayoutPanel1.Controls.Add(cmbGasStdMode, 0, 1);
@@ -450,7 +446,7 @@ namespace FSx400DTM
                     cmbUnitQn.Visible = true;
                     break;
 
-                case 2://Steam
+                case (int)eOperatingMode.eOperMode_VortexSteam:
                     tableLayoutPanel1.Controls.Add(cmbWaterSteamType, 0, 0);
                     tableLayoutPanel1.Controls.Add(cmbDensitySelection, 1, 0);
                     tableLayoutPanel1.Controls.Add(cmbEnergyCalcMethod, 0, 1);
@@ -491,14 +487,14 @@ namespace FSx400DTM
 
 
 
-            if (operatingMode == 1)
+            if (operatingMode == (int)eOperatingMode.eOperMode_VortexGas)
             {
                 //Qnp
                 txtDampingQnp.Visible = true;
                 //Qvp
                 txtDampingQvp.Visible = true;
             }
-            if (operatingMode != 2)
+            if (operatingMode != (int)eOperatingMode.eOperMode_VortexSteam)
                 txtDampingQn.Visible = true;
 
         }
