@@ -93,9 +93,9 @@ namespace FSx400DTM
                 xNodeTemp = XMLHelper.GetSpecificNode(xNode, "ConfigurationBit");
                 if (xNodeTemp != null)
                 {
-                    int _intConfigBit;
-                    if (int.TryParse(XMLHelper.GetNodeValue(xNodeTemp), System.Globalization.NumberStyles.Number, new CultureInfo(1033), out _intConfigBit))
-                        htTable.Add("ConfigurationBit", _intConfigBit);
+                    int intConfigBit;
+                    if (int.TryParse(XMLHelper.GetNodeValue(xNodeTemp), System.Globalization.NumberStyles.Number, new CultureInfo(1033), out intConfigBit))
+                        htTable.Add("ConfigurationBit", intConfigBit);
                 }
 
                 xNodeTemp = XMLHelper.GetSpecificNode(xNode, "HistoryBit");

@@ -49,8 +49,6 @@ namespace FSx400DTM
                 return DRAVEVIO.DTM500.Library.ViewResult.Success;
             }
 
-            string itemName = dtgSvItem.ItemName;
-
             return DRAVEVIO.DTM500.Library.ViewResult.Success;
         }
 

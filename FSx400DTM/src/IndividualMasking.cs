@@ -130,19 +130,19 @@ namespace FSx400DTM
             {
                 if ((ulonglAlarmMask & ulBitMask) != 0)
                 {
-                    string strStatusTextB = DTGHelper.FncStringValFromEnmString(ref StrEnum, intBit);
-                    if (!string.IsNullOrEmpty(strStatusTextB))
+                    string strAlarmLabel = DTGHelper.FncStringValFromEnmString(ref StrEnum, intBit);
+                    if (!string.IsNullOrEmpty(strAlarmLabel))
                     {
-                        SetCheckState(_objAlwaysView.LoadResString(strStatusTextB), true);
+                        SetCheckState(_objAlwaysView.LoadResString(strAlarmLabel), true);
                     }
 
                 }
                 else
                 {
-                    string strStatusTextB = DTGHelper.FncStringValFromEnmString(ref StrEnum, intBit);
-                    if (!string.IsNullOrEmpty(strStatusTextB))
+                    string strAlarmLabel = DTGHelper.FncStringValFromEnmString(ref StrEnum, intBit);
+                    if (!string.IsNullOrEmpty(strAlarmLabel))
                     {
-                        SetCheckState(_objAlwaysView.LoadResString(strStatusTextB), false);
+                        SetCheckState(_objAlwaysView.LoadResString(strAlarmLabel), false);
                     }
                 }
  

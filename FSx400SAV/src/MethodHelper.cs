@@ -281,16 +281,16 @@ namespace FSx400SAV
 
 			// The same handle variable is reused for both registrations and overwritten by each
 			// call.
-			int proStateHdl = 0;
-			GeneralCodes result = dtgItems.AppletItemManager.fncRegisterViewAtAppletItem("&&Menu_State&&DeviceSetupEasySetup", false, dtgItems.ViewHandle, ref proStateHdl, 0, 0);
+			int menuStateHdl = 0;
+			GeneralCodes result = dtgItems.AppletItemManager.fncRegisterViewAtAppletItem("&&Menu_State&&DeviceSetupEasySetup", false, dtgItems.ViewHandle, ref menuStateHdl, 0, 0);
 			// The easy-setup menu states are set to hidden only when the registration succeeded;
 			// otherwise they are left as they were.
 			if (result == GeneralCodes.Ok)
-				dtgItems.AppletItemManager.fncPutUIntValue(proStateHdl, Convert.ToDouble(MenuStateType.bit_Hidden, System.Globalization.CultureInfo.InvariantCulture));
+				dtgItems.AppletItemManager.fncPutUIntValue(menuStateHdl, Convert.ToDouble(MenuStateType.bit_Hidden, System.Globalization.CultureInfo.InvariantCulture));
 
-			result = dtgItems.AppletItemManager.fncRegisterViewAtAppletItem("&&Menu_State&&IOSettingsEasySetup", false, dtgItems.ViewHandle, ref proStateHdl, 0, 0);
+			result = dtgItems.AppletItemManager.fncRegisterViewAtAppletItem("&&Menu_State&&IOSettingsEasySetup", false, dtgItems.ViewHandle, ref menuStateHdl, 0, 0);
 			if (result == GeneralCodes.Ok)
-				dtgItems.AppletItemManager.fncPutUIntValue(proStateHdl, Convert.ToDouble(MenuStateType.bit_Hidden, System.Globalization.CultureInfo.InvariantCulture));
+				dtgItems.AppletItemManager.fncPutUIntValue(menuStateHdl, Convert.ToDouble(MenuStateType.bit_Hidden, System.Globalization.CultureInfo.InvariantCulture));
 
 			_objDebugger.DTGDebugMessage("RegisterMenus alwaysview end", Severity.Creation, "");
 		}
