@@ -76,6 +76,43 @@ namespace FSx400.Tests
         }
 
         [Fact]
+        public void Abort_with_no_current_sequence_name_terminates_the_record()
+        {
+            VT5Helper.CurrentSequenceName = null;
+            _device.QueueResponse(7);
+            Dlg.Answers.Enqueue(DialogResult.Abort);
+
+            _dtm.Manager.StartSequence("Parameterize_Download");
+
+            Assert.Equal(new[] { "Parameterize_Download:Terminated" }, _dtm.Manager.SequenceLog);
+        }
+
+        [Fact]
+        public void Code_80_of_a_read_is_no_error_however_often_it_comes()
+        {
+            for (int i = 0; i < 4; i++)
+            {
+                _device.QueueResponse(80);
+                _alwaysView.StartSequence("Parameterize_Upload", false);
+            }
+
+            Assert.Empty(Dlg.Shown);
+            Assert.All(_dtm.Manager.SequenceLog, entry => Assert.Equal("Parameterize_Upload:Finished", entry));
+        }
+
+        [Fact]
+        public void Busy_replies_between_successes_do_not_add_up()
+        {
+            for (int i = 0; i < 4; i++)
+            {
+                _device.QueueResponse(32);
+                _alwaysView.StartSequence("Simulation_Download", false);
+            }
+
+            Assert.All(_dtm.Manager.SequenceLog, entry => Assert.Equal("Simulation_Download:Finished", entry));
+        }
+
+        [Fact]
         public void A_communication_error_code_names_its_error_bit()
         {
             _device.QueueResponse(0x90);

@@ -205,8 +205,8 @@ namespace FSx400SAV
                 {
                     // The sequence name is read before AbortSequenceForRecord runs, so the
                     // follow-up upload below is chosen from the sequence that was actually
-                    // stopped.
-                    string curSeqName =VT5Helper.CurrentSequenceName;
+                    // stopped. With no current sequence name no upload follows.
+                    string curSeqName =VT5Helper.CurrentSequenceName ?? string.Empty;
                     _objDebugger.DTGDebugMessage("HandleResponseHART Method ", Severity.SEV_MAINT, " Inside if (!string.IsNullOrEmpty(message)):" + curSeqName);
                     AbortSequenceForRecord(intRetryCount, currentRecord.Identifier);
                     currentRecord.DoAction(rState);
@@ -360,13 +360,21 @@ namespace FSx400SAV
         {
             string finalMessage;
             bWarning = false;
+            // For commands 1, 2, 3, 11 to 16 and 48, code 80 is not an error: it takes no retry,
+            // and the record is finished at the end.
+            bool blnNoErrorCode80 = (intCommand == 1 && intRespCode == 80) || (intCommand == 2 && intRespCode == 80) ||
+                (intCommand == 3 && intRespCode == 80) || (intCommand == 11 && intRespCode == 80) ||
+                (intCommand == 12 && intRespCode == 80) || (intCommand == 13 && intRespCode == 80) ||
+                (intCommand == 14 && intRespCode == 80) || (intCommand == 15 && intRespCode == 80) ||
+                (intCommand == 16 && intRespCode == 80) || (intCommand == 48 && intRespCode == 80);
             // The helpers called below may already have passed the state to the record with
             // DoAction, so the caller must not assume the record is still waiting.
             switch (intRespCode)
             {
-                // Success finishes the record at once and returns no message, so no dialog is
-                // shown.
+                // Success finishes the record at once, clears the retry count and returns no
+                // message, so no dialog is shown.
                 case Constants.RESPONSE_OK: /* Success */
+                    _intRetryCount = 0;
                     rState = RecordState.RECORD_STATE_FINISHED;
                     currentRecord.DoAction(rState);
                     return string.Empty;
@@ -408,7 +416,8 @@ namespace FSx400SAV
                     ResponseDeviceBusy(currentRecord, intRespCode, out rState);
                     break;
                 default:
-                    finalMessage = DefaultResposePrepare(currentRecord, out rState, intRespCode, intCommand, resCodeReader);
+                    rState = RecordState.RECORD_STATE_FINISHED;
+                    finalMessage = blnNoErrorCode80 ? string.Empty : DefaultResposePrepare(currentRecord, out rState, intRespCode, intCommand, resCodeReader);
                     break;
             }
             // Code 8 is accepted as done for command 2 in every case, and for commands 1 and 3
@@ -425,11 +434,7 @@ namespace FSx400SAV
 
             // This repeats the code 80 check in ResponseHART so that DoAction(FINISHED) is also
             // called on the record here.
-            if ((intCommand == 1 && intRespCode == 80) || (intCommand == 2 && intRespCode == 80) ||
-                (intCommand == 3 && intRespCode == 80) || (intCommand == 11 && intRespCode == 80) ||
-                (intCommand == 12 && intRespCode == 80) || (intCommand == 13 && intRespCode == 80) ||
-                (intCommand == 14 && intRespCode == 80) || (intCommand == 15 && intRespCode == 80) ||
-                (intCommand == 16 && intRespCode == 80) || (intCommand == 48 && intRespCode == 80))
+            if (blnNoErrorCode80)
             {
                 rState = RecordState.RECORD_STATE_FINISHED;
                 currentRecord.DoAction(rState);
@@ -449,9 +454,8 @@ namespace FSx400SAV
         private void ResponseDeviceBusy(DTGRecord currentRecord, int intRespCode, out RecordState rState)
         {
             // _intRetryCount is one counter shared by busy, access-restricted and default
-            // responses of all records, and it is reset only when it goes past 3. So three retries
-            // are allowed and the fourth failure in a row terminates the record. Counts from an
-            // earlier record carry over into the next one.
+            // responses of all records, and it is reset when it goes past 3 or a record succeeds.
+            // So three retries are allowed and the fourth failure in a row terminates the record.
             _intRetryCount++;
             if (_intRetryCount <= 3)
             {
