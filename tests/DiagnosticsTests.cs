@@ -133,6 +133,10 @@ namespace FSx400.Tests
 
             Assert.Contains("Read_AlarmHistory:Finished", _host.Dtm.Manager.SequenceLog);
             Assert.Equal(new[] { "Flow rate above maximum", "Signal to noise ratio failure", "Front end board communication error" }, Column("printableListView1", 1));
+
+            Device.Write("AlarmHistory", "5 4 0 0 0 128");
+            Ui.Click(_host.View, "Read History");
+            Assert.Equal(new[] { "Flow rate above maximum", "Signal to noise ratio failure", "Front end board communication error" }, Column("printableListView1", 1));
         }
 
         [Fact]

@@ -167,14 +167,14 @@ namespace FSx400DTM
                 htNodeData = new Hashtable();
 
                 string[] strRowValues = new string[6];
-                // Bit n of _ulValue is looked up as key n in _htReadHistory. The mask doubles on
-                // each pass, covering the 48 bits of the six octets.
+                // Bit n of _ulValue is looked up as key n in _htReadHistory; a set bit that is no
+                // key there adds no row. The mask doubles on each pass, covering the 48 bits of
+                // the six octets.
                 for (int intLoop = 0; intLoop <= 47; ++intLoop, unBitMask *= 2ul)
                 {
-                    if ((_ulValue & unBitMask) != 0)
+                    if ((_ulValue & unBitMask) != 0 && _htReadHistory.ContainsKey(intLoop))
                     {
-                        if (_htReadHistory.ContainsKey(intLoop))
-                            htNodeData = (Hashtable)_htReadHistory[intLoop];
+                        htNodeData = (Hashtable)_htReadHistory[intLoop];
 
                         int intAlarmNumber = Convert.ToInt32(htNodeData["DiagnosisBit"].ToString(), _objAlwaysView.CurrentFrameCulture.NumberFormat);
                         // DiagnosisBit is one-based, so it is lowered to a zero-based alarm
