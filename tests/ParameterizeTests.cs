@@ -193,12 +193,14 @@ namespace FSx400.Tests
         [Fact]
         public void Print_builds_the_report_with_each_page_once_and_its_html()
         {
+            Manager.SetValue("MVMeasurement_QmDampingTime", 4.5f);
             Ui.ClickLink(_host.View, "Print");
 
             FieldInfo field = _host.View.GetType().GetField("dt", BindingFlags.Instance | BindingFlags.NonPublic);
             DataTable report = (DataTable)field.GetValue(_host.View);
             string[] sections = report.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray();
             Assert.Single(sections, s => s == "Device setup");
+            Assert.Equal("4.5sec", report.Rows.Cast<DataRow>().Single(r => Convert.ToString(r[1]) == "Damping Qm")[2]);
             Assert.Single(sections, s => s == "Display Setting");
             Assert.Single(sections, s => s == "I/O Settings");
             Assert.Contains("System Zero", sections);
