@@ -126,6 +126,22 @@ namespace FSx400.Tests
         }
 
         [Fact]
+        public void OK_with_invalid_data_kept_on_No_leaves_the_view_open()
+        {
+            Pick("Diagnosis Control");
+            DTGLabelTextUnit cycle = Find<DTGLabelTextUnit>("txtMaintenance_Cycle");
+            string before = cycle.Text;
+            cycle.Text = "abc";
+            Dlg.Answers.Enqueue(DialogResult.No);
+
+            Ui.Click(_host.View, "OK");
+
+            Assert.True(_host.Window.Visible);
+            Assert.Equal("abc", cycle.Text);
+            cycle.Text = before;
+        }
+
+        [Fact]
         public void Reading_the_alarm_history_fills_the_list()
         {
             Pick("Diagnosis History");

@@ -92,6 +92,21 @@ namespace FSx400.Tests
         }
 
         [Fact]
+        public void OK_with_invalid_data_kept_on_No_leaves_the_view_open()
+        {
+            DTGLabelTextUnit value = Ui.Find<DTGLabelTextUnit>(_host.View, "txtValue");
+            string before = value.Text;
+            value.Text = "abc";
+            Dlg.Answers.Enqueue(DialogResult.No);
+
+            Ui.Click(_host.View, "OK");
+
+            Assert.True(_host.Window.Visible);
+            Assert.Equal("abc", value.Text);
+            value.Text = before;
+        }
+
+        [Fact]
         public void Switching_the_data_source_changes_the_caption()
         {
             Click("Device");

@@ -117,6 +117,20 @@ namespace FSx400.Tests
         }
 
         [Fact]
+        public void OK_with_invalid_data_kept_on_No_leaves_the_view_open_with_the_entry()
+        {
+            ClickTool("Device");
+            Edit("txtDampingQm", "abc");
+            Dlg.Answers.Enqueue(DialogResult.No);
+
+            Ui.Click(_host.View, "OK");
+
+            Assert.True(_host.Window.Visible);
+            Assert.Equal("abc", Find<DTGLabelTextUnit>("txtDampingQm").Text);
+            Edit("txtDampingQm", "1");
+        }
+
+        [Fact]
         public void Closing_with_changed_data_asks_and_saves_on_yes_while_Cancel_discards()
         {
             Edit("txtDampingQm", "8");

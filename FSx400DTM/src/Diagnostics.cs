@@ -698,7 +698,8 @@ namespace FSx400DTM
                     {
                         diagnosisOverview1.SwitchOffSimulation();
                         SaveChanges();
-                        _objSvItems.CloseActivex(_strInvokeID);
+                        if (dtgCtrlItemHandler1.ControlDataModifiedStatus() != DataState.INVALID)
+                            _objSvItems.CloseActivex(_strInvokeID);
                     }
                 }
                 else
@@ -709,7 +710,9 @@ namespace FSx400DTM
             else
             {
                 SaveChanges();
-                _objSvItems.CloseActivex(_strInvokeID);
+                // Invalid edits that the user chose to keep leave the view open.
+                if (dtgCtrlItemHandler1.ControlDataModifiedStatus() != DataState.INVALID)
+                    _objSvItems.CloseActivex(_strInvokeID);
             }
         }
         /// <summary>

@@ -341,6 +341,9 @@ namespace FSx400DTM
 			        // still holding unsaved data.
 			        _blnDontSave = false;
 			        SaveChanges(EnumCaller.OK);
+			        // Invalid edits that the user chose to keep leave the view open.
+			        if (dtgCtrlItemHandler1.ControlDataModifiedStatus() == DataState.DATAINVALID)
+			            return;
 			        // After the commit this clears the modified state. Setting _blnDontSave then
 			        // keeps the close below from asking a second time.
 			        dtgCtrlItemHandler1.DiscardDataChanges();

@@ -265,8 +265,11 @@ namespace FSx400DTM.Src.FunctionalBlocks
                 // inside SaveChanges still leads to the save prompt on release.
                 _blnDontSave = false;
                 SaveChanges();
-                // Anything SaveChanges left pending, such as invalid edits the user chose to keep,
-                // is dropped before closing. The flag then suppresses the release prompt.
+                // Invalid edits that the user chose to keep leave the view open. Anything else
+                // SaveChanges left pending is dropped before closing. The flag then suppresses
+                // the release prompt.
+                if (dtgCtrlItemHandler1.ControlDataModifiedStatus() == DataState.ValueInvalid)
+                    return;
                 dtgCtrlItemHandler1.DiscardDataChanges();
                 _blnDontSave = true;
                 DTMHelper.ParameterizeCloseGUI(_svItems, _strInvokeID);
